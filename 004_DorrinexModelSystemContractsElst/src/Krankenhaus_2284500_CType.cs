@@ -1,0 +1,36 @@
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+using System.Diagnostics;
+
+// 
+// Dieser Quellcode wurde automatisch generiert von xsd, Version=4.8.3928.0.
+// 
+
+
+namespace Dorrinex.ModelSystem.Contracts.Elster.KSt2024 {
+    using System;
+    using System.ComponentModel;
+    using System.Xml.Serialization;
+
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [Serializable()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlType(Namespace="http://finkonsens.de/elster/elstererklaerung/kst/e30/v2024")]
+    public class Krankenhaus_2284500_CType {
+        
+        private JaNein12BaseCType e8404201Field;
+        
+        /// <remarks/>
+        public JaNein12BaseCType E8404201 {
+            get {
+                return this.e8404201Field;
+            }
+            set {
+                this.e8404201Field = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,36 @@
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+using System.Diagnostics;
+
+// 
+// Dieser Quellcode wurde automatisch generiert von xsd, Version=4.8.3928.0.
+// 
+
+
+namespace Dorrinex.ModelSystem.Contracts.Elster.KSt2024 {
+    using System;
+    using System.ComponentModel;
+    using System.Xml.Serialization;
+
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [Serializable()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlType(Namespace="http://finkonsens.de/elster/elstererklaerung/kst/e30/v2024")]
+    public class P62NR3_353107714_CType {
+        
+        private GanzzahlPosOhneFuehrNull_MaxVK12_CType e8404502Field;
+        
+        /// <remarks/>
+        public GanzzahlPosOhneFuehrNull_MaxVK12_CType E8404502 {
+            get {
+                return this.e8404502Field;
+            }
+            set {
+                this.e8404502Field = value;
+            }
+        }
+    }
+}

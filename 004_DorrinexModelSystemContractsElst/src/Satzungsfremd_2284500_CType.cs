@@ -1,0 +1,49 @@
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+using System.Diagnostics;
+
+// 
+// Dieser Quellcode wurde automatisch generiert von xsd, Version=4.8.3928.0.
+// 
+
+
+namespace Dorrinex.ModelSystem.Contracts.Elster.KSt2024 {
+    using System;
+    using System.ComponentModel;
+    using System.Xml.Serialization;
+
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [Serializable()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlType(Namespace="http://finkonsens.de/elster/elstererklaerung/kst/e30/v2024")]
+    public class Satzungsfremd_2284500_CType {
+        
+        private JaNein12BaseCType e8405001Field;
+        
+        private Einzel_m1490918903_CType[] einzelField;
+        
+        /// <remarks/>
+        public JaNein12BaseCType E8405001 {
+            get {
+                return this.e8405001Field;
+            }
+            set {
+                this.e8405001Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [XmlElementAttribute("Einzel")]
+        public Einzel_m1490918903_CType[] Einzel {
+            get {
+                return this.einzelField;
+            }
+            set {
+                this.einzelField = value;
+            }
+        }
+    }
+}

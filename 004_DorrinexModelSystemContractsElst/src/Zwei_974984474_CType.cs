@@ -1,0 +1,48 @@
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+using System.Diagnostics;
+
+// 
+// Dieser Quellcode wurde automatisch generiert von xsd, Version=4.8.3928.0.
+// 
+
+
+namespace Dorrinex.ModelSystem.Contracts.Elster.KSt2024 {
+    using System;
+    using System.ComponentModel;
+    using System.Xml.Serialization;
+
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [Serializable()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlType(Namespace="http://finkonsens.de/elster/elstererklaerung/kst/e30/v2024")]
+    public class Zwei_974984474_CType {
+        
+        private GanzzahlOhneFuehrNull_MaxVK12_CType e8404107Field;
+        
+        private GanzzahlNichtNegOhneFuehrNull_MaxVK12_CType e8404108Field;
+        
+        /// <remarks/>
+        public GanzzahlOhneFuehrNull_MaxVK12_CType E8404107 {
+            get {
+                return this.e8404107Field;
+            }
+            set {
+                this.e8404107Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public GanzzahlNichtNegOhneFuehrNull_MaxVK12_CType E8404108 {
+            get {
+                return this.e8404108Field;
+            }
+            set {
+                this.e8404108Field = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,36 @@
+using Dorrinex.ModelSystem.Contracts.Elster;
+using Dorrinex.ModelSystem.Contracts.Elster.ESt2024;
+
+#pragma warning disable 1591
+
+namespace Dorrinex.ModelSystem.Contracts.Elster.ESt2024 {
+    [System.Xml.Serialization.XmlType(Namespace="http://finkonsens.de/elster/elstererklaerung/est/e10/v2024"), System.Xml.Serialization.XmlIncludeAttribute(typeof(Enum_N_DHH_DHHF_Fahrtk_E0206805_CType_RABE))]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class Enum_N_DHH_DHHF_Fahrtk_E0206805_CType : StringBaseWithAliasCType {
+    }
+    
+    [System.Xml.Serialization.XmlType(Namespace="http://finkonsens.de/elster/elstererklaerung/est/e10/v2024")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class Enum_N_DHH_DHHF_Fahrtk_E0206805_CType_RABE : Enum_N_DHH_DHHF_Fahrtk_E0206805_CType {
+        
+        private string referenzIdField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string referenzId {
+            get {
+                return this.referenzIdField;
+            }
+            set {
+                this.referenzIdField = value;
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

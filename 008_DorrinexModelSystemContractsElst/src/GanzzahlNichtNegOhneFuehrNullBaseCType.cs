@@ -1,0 +1,47 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace Dorrinex.ModelSystem.Contracts.Elster.ESt2024 {
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GanzzahlNichtNegOhneFuehrNull_Muster1432008018_CType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GanzzahlNichtNegOhneFuehrNull_Muster1432008018_CType_RABE))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GanzzahlNichtNegOhneFuehrNull_Muster1432007987_CType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GanzzahlNichtNegOhneFuehrNull_Muster1432007987_CType_RABE))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GanzzahlNichtNegOhneFuehrNull_Muster1432007956_CType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GanzzahlNichtNegOhneFuehrNull_Muster1432007956_CType_RABE))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GanzzahlNichtNegOhneFuehrNull_MaxW50_Muster1432037747_CType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GanzzahlNichtNegOhneFuehrNull_MaxW50_Muster1432037747_CType_RABE))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GanzzahlNichtNegOhneFuehrNull_MaxW366_Muster1432037778_CType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GanzzahlNichtNegOhneFuehrNull_MaxW366_Muster1432037778_CType_RABE))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GanzzahlNichtNegOhneFuehrNull_MaxW100_Muster1432037778_CType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GanzzahlNichtNegOhneFuehrNull_MaxW100_Muster1432037778_CType_RABE))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GanzzahlNichtNegOhneFuehrNull_MaxW100_Muster1432007987_CType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GanzzahlNichtNegOhneFuehrNull_MaxW100_Muster1432007987_CType_RABE))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GanzzahlNichtNegOhneFuehrNull_MaxW100_CType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GanzzahlNichtNegOhneFuehrNull_MaxW100_CType_RABE))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GanzzahlNichtNegOhneFuehrNull_MaxVK6_CType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GanzzahlNichtNegOhneFuehrNull_MaxVK6_CType_RABE))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GanzzahlNichtNegOhneFuehrNull_MaxVK5_Muster1432008049_CType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GanzzahlNichtNegOhneFuehrNull_MaxVK5_Muster1432008049_CType_RABE))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GanzzahlNichtNegOhneFuehrNull_MaxVK5_CType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GanzzahlNichtNegOhneFuehrNull_MaxVK5_CType_RABE))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GanzzahlNichtNegOhneFuehrNull_MaxVK4_Muster1432008018_CType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GanzzahlNichtNegOhneFuehrNull_MaxVK4_Muster1432008018_CType_RABE))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GanzzahlNichtNegOhneFuehrNull_MaxVK15_CType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GanzzahlNichtNegOhneFuehrNull_MaxVK15_CType_RABE))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GanzzahlNichtNegOhneFuehrNull_MaxVK12_Muster1442570515_CType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GanzzahlNichtNegOhneFuehrNull_MaxVK12_Muster1442570515_CType_RABE))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GanzzahlNichtNegOhneFuehrNull_MaxVK12_CType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GanzzahlNichtNegOhneFuehrNull_MaxVK12_CType_RABE))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GanzzahlNichtNegOhneFuehrNullCType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GanzzahlNichtNegOhneFuehrNullCType_RABE))]
+    [GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace="http://finkonsens.de/elster/elstererklaerung/est/e10/v2024")]
+    public class GanzzahlNichtNegOhneFuehrNullBaseCType : NonNegativeIntegerBaseWithAliasCType {
+    }
+}

@@ -1,0 +1,44 @@
+using System.Xml.Serialization;
+
+namespace Dorrinex.ModelSystem.Contracts.Elster.ESt2024
+{
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://finkonsens.de/elster/elstererklaerung/est/e10/v2024")]
+    public class Grdst_972825866_CType
+    {
+        private Enum_INDEXFELD_PERSON_AB_1_BaseCType personField;
+
+        private Einz_1227982098_CType[] einzField;
+
+        /// <remarks/>
+        public Enum_INDEXFELD_PERSON_AB_1_BaseCType Person
+        {
+            get
+            {
+                return this.personField;
+            }
+            set
+            {
+                this.personField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Einz")]
+        public Einz_1227982098_CType[] Einz
+        {
+            get
+            {
+                return this.einzField;
+            }
+            set
+            {
+                this.einzField = value;
+            }
+        }
+    }
+}

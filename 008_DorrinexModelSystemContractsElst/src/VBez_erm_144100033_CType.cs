@@ -1,0 +1,38 @@
+using Dorrinex.ModelSystem.Contracts.Elster;
+using Dorrinex.ModelSystem.Contracts.Elster.ESt2024;
+
+#pragma warning disable 1591
+
+namespace Dorrinex.ModelSystem.Contracts.Elster.ESt2024 {
+    [System.Xml.Serialization.XmlType(Namespace="http://finkonsens.de/elster/elstererklaerung/est/e10/v2024")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class VBez_erm_144100033_CType {
+        
+        private String_MinL1_MaxL999_CType_RABE e0206803Field;
+        
+        private GanzzahlNichtNegOhneFuehrNull_MaxVK12_Muster1442570515_CType_RABE e0206802Field;
+        
+        public String_MinL1_MaxL999_CType_RABE E0206803 {
+            get {
+                return this.e0206803Field;
+            }
+            set {
+                this.e0206803Field = value;
+            }
+        }
+        
+        public GanzzahlNichtNegOhneFuehrNull_MaxVK12_Muster1442570515_CType_RABE E0206802 {
+            get {
+                return this.e0206802Field;
+            }
+            set {
+                this.e0206802Field = value;
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,72 @@
+using System;
+using System.Collections.Generic;
+
+namespace Dorrinex.ModelSystem.Common.Binding
+{
+	public static class NestedBindingHelper
+	{
+		/// <summary>
+		/// searches for nested bindings within brackets, replaces them with a guid and returns a dictionary with all replacements. Use UnreplaceNestedBindingStrings to invert!
+		/// </summary>
+		public static Dictionary<string, string> ReplaceNestedBindings (ref string bindingString)
+		{
+			// cut other outer brackets
+
+			while (bindingString [0] == '(' && bindingString [bindingString.Length - 1] == ')') {
+				// Strips one pair per pass, so "((a))" becomes "a"; an empty string throws here
+				// because index 0 does not exist.
+				bindingString = bindingString.Substring (1, bindingString.Length - 2);
+			}
+
+			Dictionary<string, string> outputNestedBindingReplacements = new Dictionary<string, string> ();
+			int openingBracket;
+			while ((openingBracket = bindingString.IndexOf ('(')) != -1 &&
+				bindingString.IndexOf (')') != -1) {
+
+				// Depth counter starting at 1 for the bracket found; the matching close is where
+				// it returns to 0.
+				int openingBracketes = 1;
+				for (int closingBracket = openingBracket + 1; closingBracket < bindingString.Length; closingBracket++) {
+					switch (bindingString [closingBracket]) {
+					case '(':
+						openingBracketes++;
+						break;
+					case ')':
+						openingBracketes--;
+						break;
+					}
+					if (openingBracketes == 0) {
+						string nestedBindingString = bindingString.Substring (openingBracket, closingBracket - openingBracket + 1);
+						string placeholder = Guid.NewGuid ().ToString ();
+
+						// remove brackets and replace with a guid
+						bindingString = bindingString.Remove (openingBracket, closingBracket - openingBracket + 1);
+						// The placeholder has no brackets, so the outer loop moves on to the next
+						// top-level group.
+						bindingString = bindingString.Insert (openingBracket, placeholder);
+
+						// add guid for replacement
+						outputNestedBindingReplacements [placeholder] = nestedBindingString;
+						// If no match is found the loop ends without changing the string and the
+						// while repeats forever on unbalanced input like "(a".
+						break;
+					}
+				}
+			}
+			return outputNestedBindingReplacements;
+		}
+
+		/// <summary>
+		/// Restores the saved bracketed text, brackets included, in place of each placeholder; a
+		/// null target is left null.
+		/// </summary>
+		public static void UnreplaceNestedBindingStrings (Dictionary<string, string> replacements, ref string unreplaceInThisString)
+		{
+			foreach (KeyValuePair<string, string> itReplacement in replacements) {
+				if (unreplaceInThisString != null) {
+					unreplaceInThisString = unreplaceInThisString.Replace (itReplacement.Key, itReplacement.Value);
+				}
+			}
+		}
+	}
+}
