@@ -82,9 +82,8 @@ namespace com.telrovo.sidecar.server
             {
                 try
                 {
-                    // The bool result of MoveNext is not checked, so when the client ends its
-                    // stream the loop keeps going until the context token is cancelled.
-                    await requestStream.MoveNext();
+                    // The loop ends when the client ends its stream.
+                    if (!await requestStream.MoveNext()) break;
                     Message input = requestStream.Current;
 
                     IMessageHandler? handler = _messageHandlers.FirstOrDefault(m => m.Type == input.Type);
@@ -154,7 +153,7 @@ namespace com.telrovo.sidecar.server
         {
             if (_host != null)
             {
-                await _host.ShutdownAsync();
+                await _host.KillAsync();
                 _host = null;
             }
 

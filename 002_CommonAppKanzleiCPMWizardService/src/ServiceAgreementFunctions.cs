@@ -5,7 +5,6 @@ using Dorrinex.Business.Global.PortalApi;
 using Common.Business.Global.CPM2.Messages;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraWizard;
 using System.Net;
 using System.Net.Http;
 using System.Net.Http.Headers;

@@ -47,7 +47,7 @@ namespace Dorrinex.ModelSystem.Contracts.Elster.USt2025
             // Each sender field is set only when present, because the schema types require at
             // least one character.
             if(!string.IsNullOrEmpty(hostSystemInfo.Absender.Name)) result.AbsName = new String_MinL1_MaxL45_CType { Value = ElsterFormatHelper.ElsterValue(hostSystemInfo.Absender.Name, 45) };
-            if(!string.IsNullOrEmpty(hostSystemInfo.Absender.Ort)) result.AbsOrt = new String_MinL1_MaxL29_CType { Value = ElsterFormatHelper.ElsterValue(hostSystemInfo.Absender.Ort, 30) };
+            if(!string.IsNullOrEmpty(hostSystemInfo.Absender.Ort)) result.AbsOrt = new String_MinL1_MaxL29_CType { Value = ElsterFormatHelper.ElsterValue(hostSystemInfo.Absender.Ort, 29) };
             if(!string.IsNullOrEmpty(hostSystemInfo.Absender.PLZ)) result.AbsPlz = new String_MinL5_MaxL5_Muster2084297628_CType { Value = ElsterFormatHelper.ElsterValue(hostSystemInfo.Absender.PLZ, 5) };
             if(!string.IsNullOrEmpty(hostSystemInfo.Absender.Strasse)) result.AbsStr = new String_MinL1_MaxL30_CType { Value = ElsterFormatHelper.ElsterValue(hostSystemInfo.Absender.Strasse, 30) };
 

@@ -64,7 +64,7 @@ namespace Dorrinex.ModelSystem.Contracts.Elster.GewSt2024_E21 {
                     Value = ElsterFormatHelper.ElsterValue(hostSystemInfo.Absender.Name, 45),
                 }),
                 AbsOrt = (string.IsNullOrEmpty(hostSystemInfo.Absender.Ort) ? null : new String_MinL1_MaxL29_CType() {
-                    Value = ElsterFormatHelper.ElsterValue(hostSystemInfo.Absender.Ort, 30),
+                    Value = ElsterFormatHelper.ElsterValue(hostSystemInfo.Absender.Ort, 29),
                 }),
                 AbsPlz = (string.IsNullOrEmpty(hostSystemInfo.Absender.PLZ) ? null : new String_MinL5_MaxL5_Muster2084297628_CType() {
                     Value = ElsterFormatHelper.ElsterValue(hostSystemInfo.Absender.PLZ, 5),
@@ -86,7 +86,7 @@ namespace Dorrinex.ModelSystem.Contracts.Elster.GewSt2024_E21 {
                     Value = ((int)ufa).ToString(),
                 },
                 Vorgang = new Enum_Vorsatz_Vorgang_CType() {
-                    Value = Extensions.XmlEnumToString<VorsatzCTypeVorgang>(VorsatzCTypeVorgang.E0351201),
+                    Value = VorsatzCTypeVorgang.E0351201.XmlEnumToString(),
                 },
                 Zeitraum = new String_MinL4_MaxL4_Musterm1643987249_CType() {
                     Value = job.VersionInfo.ModelInfo.Year.ToString(),

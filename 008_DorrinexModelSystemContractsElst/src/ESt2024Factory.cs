@@ -59,10 +59,8 @@ namespace Dorrinex.ModelSystem.Contracts.Elster.ESt2024
             if (!string.IsNullOrEmpty(hostSystemInfo.Absender.Name))
                 result.AbsName = new String_MinL1_MaxL45_CType() { Value = ElsterFormatHelper.ElsterValue(hostSystemInfo.Absender.Name, 45) };
 
-            // The value is cut to 30 characters although the type is named for a maximum of 29, so
-            // the limit passed here and the type name do not agree.
             if (!string.IsNullOrEmpty(hostSystemInfo.Absender.Ort))
-                result.AbsOrt = new String_MinL1_MaxL29_CType() { Value = ElsterFormatHelper.ElsterValue(hostSystemInfo.Absender.Ort, 30) };
+                result.AbsOrt = new String_MinL1_MaxL29_CType() { Value = ElsterFormatHelper.ElsterValue(hostSystemInfo.Absender.Ort, 29) };
 
             if (!string.IsNullOrEmpty(hostSystemInfo.Absender.PLZ))
                 result.AbsPlz = new String_MinL5_MaxL5_Muster2084297628_CType() { Value = ElsterFormatHelper.ElsterValue(hostSystemInfo.Absender.PLZ, 5) };

@@ -82,7 +82,7 @@ namespace Business.Beratung.VisualReports.Customization
 		private void CreatePreviewFiles()
 		{
 			var htmlFilename = Path.Combine(_destination, "index.html");
-			var themeFilename = Path.Combine(_destination, "assets\\styles\\theme.css");
+			var themeFilename = Path.Combine(_destination, "assets", "styles", "theme.css");
 			_htmlPreviewFile = GetPreviewFilePath(htmlFilename);
 			_themeFile = themeFilename;
 			_themePreviewFile = GetPreviewFilePath(themeFilename);

@@ -15,7 +15,7 @@ namespace Business.Beratung.VisualReports.Helper
         /// Converts to thousands with one decimal, e.g. 12345.67 becomes 12.3. A midpoint rounds to
         /// even, so 1250 gives 1.2 and 1350 gives 1.4.
         /// </summary>
-        public static decimal RoundTEuro(decimal wert)
+        public static decimal RoundTEuro(this decimal wert)
         {
             var tEuro = wert / 1000;
 
@@ -44,7 +44,7 @@ namespace Business.Beratung.VisualReports.Helper
         /// unless both operands are negative, so a negative divisor with a non-negative dividend
         /// also yields 0.
         /// </summary>
-        public static decimal Dividieren2(decimal dividend, decimal divisor)
+        public static decimal Dividieren2(this decimal dividend, decimal divisor)
         {
             decimal toSmall = new decimal(0.001);
             decimal result = default;
@@ -66,7 +66,7 @@ namespace Business.Beratung.VisualReports.Helper
         /// Percentage change from vorjahr to aktuell. Returns 0 when both are zero and null when
         /// only vorjahr is zero, as there is no base to compare against.
         /// </summary>
-        public static decimal? GetAbweichungProzent(decimal vorjahr, decimal aktuell)
+        public static decimal? GetAbweichungProzent(this decimal vorjahr, decimal aktuell)
         {
             if (vorjahr == 0 && aktuell == 0)
             {
@@ -112,7 +112,7 @@ namespace Business.Beratung.VisualReports.Helper
             return result;
         }
 
-        public static decimal GetAbweichungWert(decimal vorjahr, decimal aktuell)
+        public static decimal GetAbweichungWert(this decimal vorjahr, decimal aktuell)
         {
             //Abweichung = Aktuell - Vorjahr
             return GetRoundDecimal(aktuell - vorjahr);

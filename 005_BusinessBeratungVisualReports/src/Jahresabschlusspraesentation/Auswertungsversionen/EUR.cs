@@ -26,6 +26,7 @@ namespace Business.Beratung.VisualReports.Jahresabschlusspraesentation.Auswertun
         /// once.
         /// </summary>
         const string art = "EUR_JaP";
+        private const Formatting None = Formatting.None;
         #region Auswertungsversionen
 
         /// <summary>

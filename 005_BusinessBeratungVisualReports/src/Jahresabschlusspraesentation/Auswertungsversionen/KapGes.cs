@@ -4,6 +4,8 @@ using System.Collections.Generic;
 
 namespace Business.Beratung.VisualReports.Jahresabschlusspraesentation.Auswertungsversionen
 {
+    using Constants = global::Business.Beratung.VisualReports.Model.Constants;
+
     /// <summary>
     /// Spezifische Auswertung für Kapitalgesellschaften
     /// </summary>

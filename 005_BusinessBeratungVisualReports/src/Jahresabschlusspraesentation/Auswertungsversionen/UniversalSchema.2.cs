@@ -6,6 +6,8 @@ using System.Linq;
 
 namespace Business.Beratung.VisualReports.Jahresabschlusspraesentation.Auswertungsversionen
 {
+    using Constants = global::Business.Beratung.VisualReports.Model.Constants;
+
     /// <summary>
     /// Klasse für die Urbilanz Methoden
     /// </summary>

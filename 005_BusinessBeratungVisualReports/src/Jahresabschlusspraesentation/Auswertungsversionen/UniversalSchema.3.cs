@@ -8,7 +8,7 @@ namespace Business.Beratung.VisualReports.Jahresabschlusspraesentation.Auswertun
     /// Static factory for the withdrawal evaluation, the positions list and its chart overview,
     /// both keyed by pairs such as (36, 3420).
     /// </summary>
-    public static class UniversalSchema
+    public static partial class UniversalSchema
     {
         //Auswertungspositionen-Liste für die Entnahmen
         public static List<global::Business.Beratung.VisualReports.Model.Auswertungsposition> GetEntnahmenEU(string art)

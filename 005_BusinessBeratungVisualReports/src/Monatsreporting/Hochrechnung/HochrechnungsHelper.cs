@@ -448,7 +448,6 @@ namespace Business.Beratung.VisualReports.Monatsreporting.Hochrechnung
                                     listOfValueRestWVValue = tmp;
                                     auswertung.PositionenHochrechnung[i] = WerteSpeichernRestWieVorjahr(tmp,
                                         auswertung.PositionenHochrechnung[i]);
-                                    tmp.Clear();
 
                                     tmp = Hochrechnung.FortsetzenOhneDurchschnitt(
                                         GetListOfValueSaison(auswertung.PositionenHochrechnung[i]),
@@ -457,7 +456,6 @@ namespace Business.Beratung.VisualReports.Monatsreporting.Hochrechnung
                                     listOfValueStatValue = tmp;
                                     auswertung.PositionenHochrechnung[i] = WerteSpeichernSaison(tmp,
                                         auswertung.PositionenHochrechnung[i]);
-                                    tmp.Clear();
 
                                     tmp = Hochrechnung.FortsetzenOhneDurchschnitt(
                                         GetListOfValueDurchschnitt(auswertung.PositionenHochrechnung[i]),
@@ -479,7 +477,6 @@ namespace Business.Beratung.VisualReports.Monatsreporting.Hochrechnung
                                     listOfValueResultVorstIstValue = tmp;
                                     auswertung.PositionenHochrechnung[i] = WerteSpeichernRestWieVorjahr(tmp,
                                         auswertung.PositionenHochrechnung[i]);
-                                    tmp.Clear();
 
                                     tmp = Hochrechnung.MitNullFortsetzen(
                                         GetListOfValueSaison(auswertung.PositionenHochrechnung[i]),
@@ -488,7 +485,6 @@ namespace Business.Beratung.VisualReports.Monatsreporting.Hochrechnung
                                     listOfValueResultStatValue = tmp;
                                     auswertung.PositionenHochrechnung[i] = WerteSpeichernSaison(tmp,
                                         auswertung.PositionenHochrechnung[i]);
-                                    tmp.Clear();
 
                                     tmp = Hochrechnung.MitNullFortsetzen(
                                         GetListOfValueDurchschnitt(auswertung.PositionenHochrechnung[i]),
@@ -1236,13 +1232,13 @@ namespace Business.Beratung.VisualReports.Monatsreporting.Hochrechnung
                                 .VorJahrKumuliertTEuro = geschaeftsjahrVorjahr.RoundTEuro();
                             auswertungspositionHochrechnung.JahresUebersichtGrafikHochrechnung[j].RestWieVorjahr
                                 .MonatKurz =
-                                auswertungspositionHochrechnung.JahresUebersichtHochrechnung[j].MonatKurz;
+                                auswertungspositionHochrechnung.JahresUebersichtHochrechnung[i].MonatKurz;
                             auswertungspositionHochrechnung.JahresUebersichtGrafikHochrechnung[j].RestWieVorjahr
                                 .Monat =
-                                auswertungspositionHochrechnung.JahresUebersichtGrafikHochrechnung[j].Monat;
+                                auswertungspositionHochrechnung.JahresUebersichtHochrechnung[i].Monat;
                             auswertungspositionHochrechnung.JahresUebersichtGrafikHochrechnung[j].RestWieVorjahr
                                     .MonatInt =
-                                auswertungspositionHochrechnung.JahresUebersichtGrafikHochrechnung[j].MonatInt;
+                                auswertungspositionHochrechnung.JahresUebersichtHochrechnung[i].MonatInt;
                             j++;
                         }
                     }
@@ -1327,13 +1323,13 @@ namespace Business.Beratung.VisualReports.Monatsreporting.Hochrechnung
                                 geschaeftsjahrVorjahr.RoundTEuro();
                             auswertungspositionHochrechnung.JahresUebersichtGrafikHochrechnung[j].Saison
                                     .MonatKurz =
-                                auswertungspositionHochrechnung.JahresUebersichtHochrechnung[j].MonatKurz;
+                                auswertungspositionHochrechnung.JahresUebersichtHochrechnung[i].MonatKurz;
                             auswertungspositionHochrechnung.JahresUebersichtGrafikHochrechnung[j].Saison
                                     .Monat =
-                                auswertungspositionHochrechnung.JahresUebersichtGrafikHochrechnung[j].Monat;
+                                auswertungspositionHochrechnung.JahresUebersichtHochrechnung[i].Monat;
                             auswertungspositionHochrechnung.JahresUebersichtGrafikHochrechnung[j].Saison
                                     .MonatInt =
-                                auswertungspositionHochrechnung.JahresUebersichtGrafikHochrechnung[j].MonatInt;
+                                auswertungspositionHochrechnung.JahresUebersichtHochrechnung[i].MonatInt;
                             j++;
                         }
                     }
@@ -1416,13 +1412,13 @@ namespace Business.Beratung.VisualReports.Monatsreporting.Hochrechnung
                                 geschaeftsjahrVorjahr.RoundTEuro();
                             auswertungspositionHochrechnung.JahresUebersichtGrafikHochrechnung[j].Durchschnitt
                                     .MonatKurz =
-                                auswertungspositionHochrechnung.JahresUebersichtHochrechnung[j].MonatKurz;
+                                auswertungspositionHochrechnung.JahresUebersichtHochrechnung[i].MonatKurz;
                             auswertungspositionHochrechnung.JahresUebersichtGrafikHochrechnung[j].Durchschnitt
                                     .Monat =
-                                auswertungspositionHochrechnung.JahresUebersichtGrafikHochrechnung[j].Monat;
+                                auswertungspositionHochrechnung.JahresUebersichtHochrechnung[i].Monat;
                             auswertungspositionHochrechnung.JahresUebersichtGrafikHochrechnung[j].Durchschnitt
                                     .MonatInt =
-                                auswertungspositionHochrechnung.JahresUebersichtGrafikHochrechnung[j].MonatInt;
+                                auswertungspositionHochrechnung.JahresUebersichtHochrechnung[i].MonatInt;
                             j++;
                         }
                     }

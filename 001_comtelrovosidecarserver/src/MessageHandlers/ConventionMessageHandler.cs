@@ -1,0 +1,11 @@
+using System;
+
+using com.telrovo.sidecar.server.Model.Messages;
+
+namespace com.telrovo.sidecar.server.MessageHandlers
+{
+    internal class ConventionMessageHandler : MessageHandler<ConventionMessage>
+    {
+        public override String Type => "convention";
+    }
+}
