@@ -691,7 +691,7 @@ namespace Business.Beratung.VisualReports
                     bool isKanzlei = Convert.ToBoolean(kanzlei);
 
                     ConfiguratorForm form =
-                        generateData ? new ConfiguratorForm(new MRConfiguration(string.Empty, this.Data, numMandant, isKanzlei, true), isPreviewOnly: true)
+                        generateData ? new ConfiguratorForm(new MRConfiguration(string.Empty, this.Data, numMandant, isKanzlei, true), onlyPreview: true)
                             : ConfiguratorForm.CreateForExistingFile(mobileReportsFile);
                     form.ShowDialog();
                     if (form.DialogResult == System.Windows.Forms.DialogResult.OK || form.DialogResult == System.Windows.Forms.DialogResult.Cancel)
@@ -717,7 +717,7 @@ namespace Business.Beratung.VisualReports
             bool over = false;
             if (System.IO.File.Exists(file))
             {
-                ConfiguratorForm form = ConfiguratorForm.CreateForExistingFile(file, isAkte: true, formTitle);
+                ConfiguratorForm form = ConfiguratorForm.CreateForExistingFile(file, onlyPreview: true, formTitle);
                 form.ShowDialog();
                 if (form.DialogResult == System.Windows.Forms.DialogResult.OK || form.DialogResult == System.Windows.Forms.DialogResult.Cancel)
                 {

@@ -102,6 +102,13 @@ namespace DevExpress.Utils
             return new AppearanceObject { _owner = owner };
         }
 
+        /// <summary>Passes this appearance on to the control (an editor's Properties.Appearance).</summary>
+        internal void Bind(Control owner)
+        {
+            _owner = owner;
+            Apply();
+        }
+
         private void Apply()
         {
             if (_owner == null)

@@ -23,14 +23,11 @@ namespace DevExpress.XtraEditors.Controls
     {
         public EditorButton(ButtonPredefines kind)
         {
-            Kind = kind;
         }
 
         private bool _visible = true;
 
         internal event EventHandler VisibleChanged;
-
-        public ButtonPredefines Kind { get; }
 
         public bool Visible
         {
@@ -103,13 +100,10 @@ namespace DevExpress.XtraEditors.Controls
 
     public class CustomDisplayTextEventArgs : EventArgs
     {
-        public CustomDisplayTextEventArgs(object value, string displayText)
+        public CustomDisplayTextEventArgs(string displayText)
         {
-            Value = value;
             DisplayText = displayText;
         }
-
-        public object Value { get; }
 
         public string DisplayText { get; set; }
     }

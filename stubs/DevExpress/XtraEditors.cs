@@ -181,6 +181,7 @@ namespace DevExpress.XtraEditors
         public PictureEdit()
         {
             SizeMode = PictureBoxSizeMode.Zoom;
+            Properties.Appearance.Bind(this);
         }
 
         public RepositoryItemPictureEdit Properties { get; } = new RepositoryItemPictureEdit();
@@ -302,7 +303,7 @@ namespace DevExpress.XtraEditors
 
         private void UpdateDisplayText()
         {
-            var e = new CustomDisplayTextEventArgs(_editValue, Color.IsEmpty ? string.Empty : ColorTranslator.ToHtml(Color));
+            var e = new CustomDisplayTextEventArgs(Color.IsEmpty ? string.Empty : ColorTranslator.ToHtml(Color));
             CustomDisplayText?.Invoke(this, e);
             _text.Text = e.DisplayText;
         }

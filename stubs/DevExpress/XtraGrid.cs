@@ -206,8 +206,6 @@ namespace DevExpress.XtraGrid.Columns
             _view = view;
         }
 
-        public GridColumn this[string fieldName] => Find(column => column.FieldName == fieldName);
-
         public new void Add(GridColumn column)
         {
             AddRange(new[] { column });
@@ -242,15 +240,6 @@ namespace DevExpress.XtraGrid.Views.Base
 {
     public class FocusedRowChangedEventArgs : EventArgs
     {
-        public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle)
-        {
-            PrevFocusedRowHandle = prevFocusedRowHandle;
-            FocusedRowHandle = focusedRowHandle;
-        }
-
-        public int PrevFocusedRowHandle { get; }
-
-        public int FocusedRowHandle { get; }
     }
 
     public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
@@ -260,8 +249,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public GridColumn Column { get; internal set; }
 
         public int ListSourceRowIndex { get; internal set; }
-
-        public object Value { get; internal set; }
 
         public string DisplayText { get; set; }
     }
@@ -278,24 +265,6 @@ namespace DevExpress.XtraGrid.Views.Base
     }
 
     public delegate void RowCellCustomDrawEventHandler(object sender, RowCellCustomDrawEventArgs e);
-
-    public class CellValueChangedEventArgs : EventArgs
-    {
-        public CellValueChangedEventArgs(int rowHandle, GridColumn column, object value)
-        {
-            RowHandle = rowHandle;
-            Column = column;
-            Value = value;
-        }
-
-        public int RowHandle { get; }
-
-        public GridColumn Column { get; }
-
-        public object Value { get; }
-    }
-
-    public delegate void CellValueChangedEventHandler(object sender, CellValueChangedEventArgs e);
 
     public abstract class BaseView : Component, ISupportInitialize
     {
@@ -393,7 +362,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event FocusedRowChangedEventHandler FocusedRowChanged;
         public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
         public event RowCellCustomDrawEventHandler CustomDrawCell;
-        public event CellValueChangedEventHandler CellValueChanged;
 #pragma warning disable CS0067 // the stand-in offers no column filter, so the filter never changes
         public event EventHandler ColumnFilterChanged;
 #pragma warning restore CS0067
@@ -416,8 +384,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
 
         public List<GridColumnSortInfo> SortInfo { get; } = new List<GridColumnSortInfo>();
-
-        public int RowCount => _dataHandles.Count;
 
         public object GetRow(int rowHandle)
         {
@@ -563,8 +529,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 Column = column,
                 ListSourceRowIndex = listSourceRowIndex,
-                Value = value,
-                DisplayText = column.ColumnEdit != null ? column.ColumnEdit.GetDisplayText(value) : value?.ToString() ?? string.Empty,
+                DisplayText = column.ColumnEdit != null ? column.ColumnEdit.GetDisplayText(value)
+                    : value is DateTime date ? date.ToString("d") : value?.ToString() ?? string.Empty,
             };
             CustomColumnDisplayText?.Invoke(this, e);
             return e.DisplayText;
@@ -586,15 +552,12 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         private void AddGroupRow(Group group, int handle)
         {
-            var gridRow = _grid.Rows[_grid.Rows.Add()];
-            gridRow.Tag = handle;
-            gridRow.ReadOnly = true;
+            var gridRow = new DataGridViewRow { Tag = handle, ReadOnly = true };
             gridRow.DefaultCellStyle.Font = new Font(_grid.Font, FontStyle.Bold);
             gridRow.DefaultCellStyle.BackColor = SystemColors.ControlLight;
-            for (int index = 0; index < gridRow.Cells.Count; index++)
-                gridRow.Cells[index] = new DataGridViewTextBoxCell { Value = string.Empty };
-            if (gridRow.Cells.Count > 0)
-                gridRow.Cells[0].Value = (_expanded[group.Value] ? "\u25BC " : "\u25BA ") + group.Text;
+            for (int index = 0; index < _grid.Columns.Count; index++)
+                gridRow.Cells.Add(new DataGridViewTextBoxCell { Value = index == 0 ? (_expanded[group.Value] ? "\u25BC " : "\u25BA ") + group.Text : string.Empty });
+            _grid.Rows.Add(gridRow);
         }
 
         private DataGridViewRow FindRow(int handle)
@@ -620,9 +583,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if (handle == _focused)
                 return;
-            var previous = _focused;
             _focused = handle;
-            FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(previous, handle));
+            FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs());
         }
 
         private void Hook(DataGridView grid)
@@ -632,8 +594,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             _grid = grid;
             grid.CurrentCellChanged += (sender, e) =>
             {
-                if (!_building)
-                    SetFocused(grid.CurrentRow != null ? (int)grid.CurrentRow.Tag : GridControl.InvalidRowHandle);
+                if (!_building && grid.CurrentRow != null)
+                    SetFocused((int)grid.CurrentRow.Tag);
             };
             grid.CellClick += (sender, e) =>
             {
@@ -659,7 +621,23 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (row == null)
                     return;
                 column.SetValue(row, value);
-                CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(handle, column, value));
+            };
+            grid.CellPainting += (sender, e) =>
+            {
+                if (e.RowIndex < 0 || e.ColumnIndex < 0 || !(((GridColumn)grid.Columns[e.ColumnIndex].Tag).ColumnEdit is RepositoryItemColorEdit))
+                    return;
+                var row = GetRow((int)grid.Rows[e.RowIndex].Tag);
+                if (!(row != null && ((GridColumn)grid.Columns[e.ColumnIndex].Tag).GetValue(row) is Color color) || color.IsEmpty)
+                    return;
+                // A colour cell shows a swatch of the colour before its text.
+                e.PaintBackground(e.ClipBounds, true);
+                var swatch = new Rectangle(e.CellBounds.X + 3, e.CellBounds.Y + 3, e.CellBounds.Height - 7, e.CellBounds.Height - 7);
+                using (var brush = new SolidBrush(color))
+                    e.Graphics.FillRectangle(brush, swatch);
+                e.Graphics.DrawRectangle(Pens.Gray, swatch);
+                var text = new Rectangle(swatch.Right + 3, e.CellBounds.Y, e.CellBounds.Width - swatch.Width - 6, e.CellBounds.Height);
+                TextRenderer.DrawText(e.Graphics, e.FormattedValue?.ToString(), e.CellStyle.Font, text, e.CellStyle.ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.Left);
+                e.Handled = true;
             };
             grid.CellFormatting += (sender, e) =>
             {

@@ -41,7 +41,8 @@ namespace RConnect.Definitions
 			file = Path.Combine(StoreFolder(), Mandantendatei.FileName);
 			if (File.Exists(file))
 				return file;
-			return Path.Combine(Path.GetDirectoryName(typeof(ResourceConnection).Assembly.Location), Mandantendatei.FileName);
+			// CodeBase: the assembly's own folder, also when a test runner runs a shadow copy
+			return Path.Combine(Path.GetDirectoryName(new Uri(typeof(ResourceConnection).Assembly.CodeBase).LocalPath), Mandantendatei.FileName);
 		}
 	}
 
@@ -62,6 +63,10 @@ namespace RConnect.Definitions
 		string Name { get; }
 		Fibu.BilanzSchemaGesellschaftstyp Gesellschaftstyp { get; }
 		string Portalstatus { get; }
+
+		/// <summary>True when the client's profit is determined by cash basis (EÜR), not by balance sheet.</summary>
+		bool Einnahmenueberschussrechnung { get; }
+
 		IDbDataContainer GetDataContainer(EnumDbDataType type);
 
 		/// <summary>
@@ -212,6 +217,7 @@ namespace RConnect.Definitions
 		public string Name { get { return _eintrag.Name; } }
 		public Fibu.BilanzSchemaGesellschaftstyp Gesellschaftstyp { get { return _eintrag.Gesellschaftstyp; } }
 		public string Portalstatus { get { return _eintrag.Portalstatus; } }
+		public bool Einnahmenueberschussrechnung { get { return _eintrag.Einnahmenueberschussrechnung; } }
 
 		public IDbDataContainer GetDataContainer(EnumDbDataType type)
 		{

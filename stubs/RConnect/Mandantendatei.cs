@@ -1,7 +1,7 @@
 // Stand-in for the RConnect accounting data: reads the clients and their booked values from a text
 // file. Lines (fields separated by blanks, '#' starts a comment):
 //   portal <organisation guid> <aktiv|inaktiv>
-//   mandant <nr> <Gesellschaftstyp> <Portalstatus> <name …>
+//   mandant <nr> <Gesellschaftstyp> <Bilanz|EUR> <Portalstatus> <name …>
 //   wert <nr> <BogenNr> <Zaehlnummer> <jahr> <value>            the value of a year
 //   wert <nr> <BogenNr> <Zaehlnummer> <jahr> <jan> … <dec>      twelve month values
 using System;
@@ -22,6 +22,7 @@ namespace RConnect.Definitions
 			public uint Nummer;
 			public BilanzSchemaGesellschaftstyp Gesellschaftstyp;
 			public string Portalstatus;
+			public bool Einnahmenueberschussrechnung;
 			public string Name;
 		}
 
@@ -56,8 +57,9 @@ namespace RConnect.Definitions
 							var e = new Eintrag {
 								Nummer = uint.Parse(f[1]),
 								Gesellschaftstyp = (BilanzSchemaGesellschaftstyp)Enum.Parse(typeof(BilanzSchemaGesellschaftstyp), f[2]),
-								Portalstatus = f[3],
-								Name = string.Join(" ", f.Skip(4))
+								Einnahmenueberschussrechnung = f[3] == "EUR" ? true : f[3] == "Bilanz" ? false : throw new FormatException("Bilanz or EUR expected"),
+								Portalstatus = f[4],
+								Name = string.Join(" ", f.Skip(5))
 							};
 							result.Mandanten[e.Nummer] = e;
 							break;

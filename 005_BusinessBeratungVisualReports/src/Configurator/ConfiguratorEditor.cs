@@ -1,5 +1,4 @@
 using Business.Beratung.VisualReports.Model;
-using DevExpress.Utils.Extensions;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;

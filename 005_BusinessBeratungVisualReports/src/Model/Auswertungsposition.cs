@@ -101,7 +101,7 @@ namespace Business.Beratung.VisualReports.Model
 
         public List<Auswertungsposition> UnterPositionen { get; set; }
 
-        public string UnterPositionBwaArt { get; set; }
+        public int UnterPositionBwaArt { get; set; }
 
         public int UnterPositionNr { get; set; }
 

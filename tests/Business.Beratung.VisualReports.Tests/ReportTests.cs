@@ -1,0 +1,78 @@
+using System;
+using System.Linq;
+using Business.Beratung.VisualReports.Model;
+using Newtonsoft.Json.Linq;
+using RConnect.Definitions.Fibu;
+using Xunit;
+
+namespace Business.Beratung.VisualReports.Tests
+{
+	public class ReportTests
+	{
+		public ReportTests ()
+		{
+			Assert.NotNull (Store.Folder);
+		}
+
+		[Fact]
+		public void MonthlyReportComputesPositionsForecastAndPortalTiles ()
+		{
+			var mr = new DataMonatsreporting ();
+			Assert.True (mr.CreateMonatsreportingWww ("true", "false", "4", "3", "2024-03-31", "1", "", "true"));
+			var reports = mr.ListOfMonatsreporting;
+
+			Assert.Same (reports[0], mr.Data);
+			Assert.Equal (new[] { true, false }, reports.Select (r => r.WithWwwBwa));
+			Assert.DoesNotContain (reports[1].Auswertungen, a => a.PositionenHochrechnung != null);
+			var umsatz = reports[0].Auswertungen[0].Positionen[0];
+			Assert.Equal (143100m, umsatz.Geschaeftsjahr);          // Jan–Mar 2024
+			Assert.Equal (132500m, umsatz.GeschaeftsjahrVorjahr);
+			Assert.Equal (8m, umsatz.GeschaeftsjahrAbweichungProzent);
+			var ergebnis = reports[0].Auswertungen[0].Positionen.Single (p => p.PositionNr == 339);
+			Assert.Equal (24294m, ergebnis.Geschaeftsjahr);           // 29 − 40 − 59 − 65 − 79 − 85 − 280 + 317 + 308 − 330
+			var forecast = reports[0].Auswertungen.Single (a => a.PositionenHochrechnung != null).PositionenHochrechnung[0];
+			Assert.Equal (143100m + 600000 - 132500, forecast.GeschaeftsjahrWieVorjahr);   // rest of the year as in 2023
+
+			var tile = JObject.Parse (reports[0].PortalTileJSON);
+			Assert.Equal ("143.100 €", (string)tile["parts"][1]["data"]["sum"]);
+			Assert.Equal ("success", (string)tile["parts"][1]["data"]["prediction"]);
+			Assert.Equal ("Umsatzerlöse und Wachstum", (string)tile["parts"][1]["data"]["info"]);
+			var labels = JObject.Parse (reports[0].PortalChartLeftJSON)["parts"][0]["data"]["chartdata"]["labels"].Select (l => (string)l).ToList ();
+			Assert.Equal (12, labels.Count);
+			Assert.Equal (new[] { "Apr", "Dez", "Jan", "Mär" }, new[] { labels[0], labels[8], labels[9], labels[11] });
+			var bars = JObject.Parse (reports[0].PortalChartRightJSON)["parts"][0]["data"]["chartdata"]["series"].Select (v => (long)v).ToList ();
+			Assert.Equal (12000L, bars[3]);                           // withdrawals of the prior year, shown positive
+		}
+
+		[Theory]
+		[InlineData (BilanzSchemaGesellschaftstyp.Einzelunternehmen, 1, "EUR", "Einnahmenüberschuss", 37, 2500, 53000, 17.8)]
+		[InlineData (BilanzSchemaGesellschaftstyp.Einzelunternehmen, 6, "EU", "Bilanz", 36, 2170, 112000, 24.4)]
+		[InlineData (BilanzSchemaGesellschaftstyp.PersonenGes, 2, "PersGes", "Bilanz", 36, 2035, 50000, 25.0)]
+		[InlineData (BilanzSchemaGesellschaftstyp.GmbhUndCoKg, 3, "KapCoRiLiG", "Bilanz", 36, 2155, -5000, -125.0)]
+		[InlineData (BilanzSchemaGesellschaftstyp.Kapitalgesellschaft, 4, "KapGes", "Gewinn und Verlust", 36, 3420, 96600, 38.0)]
+		[InlineData (BilanzSchemaGesellschaftstyp.Genossenschaft, 5, "Bilanz", "Bilanz", 30, 196, 950000, 5.6)]
+		public void PresentationTakesTheVersionOfTheCompanyForm (BilanzSchemaGesellschaftstyp typ, int mandant, string version, string auswertung, int bogen, int nr, double wert, double prozent)
+		{
+			var data = new DataJahresabschlussPraesentation { Gesellschaftstyp = typ };
+			Assert.True (data.CreateJahresabschlussPraesentation ("true", "false", mandant.ToString (), "2024-12-31", ""));
+			var jap = data.Data;
+
+			Assert.Equal (version, jap.Gesellschaftstyp);
+			var positionen = jap.Auswertungen.Single (a => a.Title == auswertung).DataSource;
+			var position = positionen.Concat (positionen.Where (p => p.UnterPositionen != null).SelectMany (p => p.UnterPositionen)).First (p => p.Schema == bogen && p.PositionNr == nr);
+			Assert.Equal ((decimal)wert, position.Geschaeftsjahr);
+			Assert.Equal ((decimal)prozent, position.GeschaeftsjahrAbweichungProzent);
+			if (wert < 0)
+				Assert.Equal ("Verlust", position.PositionName);
+		}
+
+		[Fact]
+		public void DateTheCodeCannotReadGivesItsError ()
+		{
+			var error = Assert.Throws<Exception> (() => new DataMonatsreporting ().CreateMonatsreportingWww ("true", "false", "4", "3", "31.13.2024", "1", "", "true"));
+			Assert.Equal ("Wirtschaftsjahr stimmt die Formatierung nicht", error.Message);
+			error = Assert.Throws<Exception> (() => new DataJahresabschlussPraesentation ().CreateJahresabschlussPraesentation ("true", "false", "4", "2024-31-12", ""));
+			Assert.Equal ("Wirtschaftsjahr stimmt die Formatierung nicht", error.Message);
+		}
+	}
+}
