@@ -21,7 +21,6 @@ namespace Common.App.Kanzlei.CPMWizardServiceAgreements
     /// </summary>
     public class FormProcessesStart : XtraForm
     {
-        private readonly ServiceAgreementFunctionsData _serviceAgreementData;
         private readonly string _accessToken;
         private readonly List<VorgangBeenden> _vorgaenge;
         private readonly Dictionary<VorgangBeenden, List<Period>> _periods = new Dictionary<VorgangBeenden, List<Period>>();
@@ -30,7 +29,6 @@ namespace Common.App.Kanzlei.CPMWizardServiceAgreements
             List<VorgangBeenden> vorgaenge, AdditionalFeaturesProvider additionalFeaturesProvider)
         {
             InitializeComponent();
-            _serviceAgreementData = serviceAgreementData;
             _accessToken = accessToken;
             _vorgaenge = vorgaenge;
             labelControlName.Text = serviceAgreementName;

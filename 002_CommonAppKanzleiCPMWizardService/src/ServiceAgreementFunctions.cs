@@ -105,8 +105,8 @@ namespace Common.App.Kanzlei.CPMWizardServiceAgreements
                                                                                 _additionalFeaturesProvider);
                 Cursor.Current = Cursors.Default;
                 DialogResult dialogResult = formProcessesStop.ShowDialog();
-                // Any result other than No goes on to send, including closing the dialog. This is
-                // the reverse of StartProcesses, which only goes on for Yes.
+                // Any result other than No goes on to send; the dialog gives No for Abbrechen and
+                // for closing. StartProcesses only goes on for Yes.
                 if (dialogResult == DialogResult.No)
                 {
                     return false;

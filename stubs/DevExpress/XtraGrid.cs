@@ -21,7 +21,7 @@ namespace DevExpress.XtraGrid
     /// <summary>Hosts the view; DataSource is a list (List&lt;T&gt;, BindingSource, …).</summary>
     public class GridControl : UserControl, ISupportInitialize
     {
-        public const int InvalidRowHandle = int.MinValue;
+        internal const int InvalidRowHandle = int.MinValue;
 
         private object _dataSource;
         private BaseView _mainView;

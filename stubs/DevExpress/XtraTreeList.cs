@@ -3,7 +3,6 @@
 // 005. A WinForms TreeView with check boxes; a node shows the first value of its data.
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraTreeList.Nodes;
@@ -86,7 +85,7 @@ namespace DevExpress.XtraTreeList
     public delegate void NodeEventHandler(object sender, NodeEventArgs e);
 
     /// <summary>A tree of nodes with check boxes; AppendNode(data, -1) adds a root node.</summary>
-    public class TreeList : UserControl, ISupportInitialize
+    public class TreeList : UserControl
     {
         private readonly List<TreeListNode> _all = new List<TreeListNode>();
 
@@ -124,14 +123,6 @@ namespace DevExpress.XtraTreeList
         public void ExpandAll()
         {
             View.ExpandAll();
-        }
-
-        public void BeginInit()
-        {
-        }
-
-        public void EndInit()
-        {
         }
     }
 }

@@ -1,6 +1,6 @@
 // Stand-in for the model system's object search (Dorrinex.ModelSystem.Contracts.Core /
 // Runtime.Core): a "Mandant" search over the clients of the RConnect stand-in, with the fields
-// Nummer, Name and Portalstatus.
+// Nummer and Portalstatus.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -62,7 +62,6 @@ namespace Dorrinex.ModelSystem.Contracts.Core
 			switch (member.ToLowerInvariant())
 			{
 				case "nummer": return mandant.Nummer.ToString();
-				case "name": return mandant.Name;
 				case "portalstatus": return mandant.Portalstatus;
 				default: throw new ArgumentException("Unbekanntes Feld " + member);
 			}

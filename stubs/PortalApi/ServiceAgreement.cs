@@ -12,7 +12,6 @@ namespace Dorrinex.Business.Global.PortalApi
 
     public class ServiceAgreementData
     {
-        public string id { get; set; }
         public string name { get; set; }
         public string description { get; set; }
         public List<ServiceAgreementProcess> processes { get; set; }
@@ -47,7 +46,6 @@ namespace Dorrinex.Business.Global.PortalApi
     {
         public string periodName { get; set; }
         public string periodStart { get; set; }
-        public string periodEnd { get; set; }
 
         public override string ToString()
         {

@@ -13,11 +13,9 @@ namespace Business.Beratung.VisualReports.Tests
 {
 	public class CustomizationTests
 	{
-		static CustomizationTests ()
+		public CustomizationTests ()
 		{
-			// The profile store stand-in keeps the themes in this folder.
-			var dir = Path.Combine (Path.GetTempPath (), "vr-profile-" + Guid.NewGuid ().ToString ("N"));
-			Environment.SetEnvironmentVariable ("DORRINEX_PROFILE_DIR", dir);
+			Assert.NotNull (Store.Folder);
 		}
 
 		static object Get (object target, string field)

@@ -18,10 +18,10 @@ namespace Business.Beratung.VisualReports.Business
     /// </summary>
     public class RConnectPreparation
     {
-        public const int Bwa = 40;
+        private const int Bwa = 40;
 
-        internal static readonly string[] Monate = { "Januar", "Februar", "März", "April", "Mai", "Juni", "Juli", "August", "September", "Oktober", "November", "Dezember" };
-        internal static readonly string[] MonateKurz = { "Jan", "Feb", "Mär", "Apr", "Mai", "Jun", "Jul", "Aug", "Sep", "Okt", "Nov", "Dez" };
+        private static readonly string[] Monate = { "Januar", "Februar", "März", "April", "Mai", "Juni", "Juli", "August", "September", "Oktober", "November", "Dezember" };
+        private static readonly string[] MonateKurz = { "Jan", "Feb", "Mär", "Apr", "Mai", "Jun", "Jul", "Aug", "Sep", "Okt", "Nov", "Dez" };
 
         /// <summary>
         /// The BWA lines: counter, name, formula over other lines (null for booked values), which

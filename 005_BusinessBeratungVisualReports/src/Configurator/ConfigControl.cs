@@ -26,8 +26,7 @@ namespace Business.Beratung.VisualReports.Configurator
     {
         public enum MobileReportView
         {
-            configure,
-            preview
+            configure
         }
 
         private const string NoteHiddenResource = "ConfiguratorNote.hidden";
@@ -61,13 +60,13 @@ namespace Business.Beratung.VisualReports.Configurator
         /// <summary>
         /// The report file the preview shows; written by this control and removed by DeleteGeneratedFile.
         /// </summary>
-        public string GeneratedFile { get; private set; }
+        private string GeneratedFile { get; set; }
 
         public void SetConfiguration(MRConfiguration configuration, MobileReportView view, IBOLibrary connection, bool onlyPreview)
         {
             _configuration = configuration;
             _connection = connection;
-            OnlyPreview = onlyPreview || view == MobileReportView.preview;
+            OnlyPreview = onlyPreview;
             Text = configuration.Bezeichnung;
             _filling = true;
             treeListAuswertungen.ClearNodes();

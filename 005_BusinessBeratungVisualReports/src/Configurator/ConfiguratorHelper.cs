@@ -4,7 +4,7 @@ using System.Xml.Serialization;
 
 namespace Business.Beratung.VisualReports.Configurator
 {
-    public static partial class ConfiguratorHelper
+    public static class ConfiguratorHelper
     {
         /// <summary>
         /// Folder that holds the mobile report app (Constants.MobileReportsPath()): the program folder, where the

@@ -42,12 +42,9 @@ namespace Business.Beratung.VisualReports.Model.Constants
     }
 
     /// <summary>
-    /// Kind of value a position shows.
+    /// Only imported (using static, EUR.cs); no member is named.
     /// </summary>
     public enum DataType
     {
-        Betrag,
-        Prozent,
-        Kennzahl
     }
 }

@@ -10,12 +10,7 @@ namespace com.telrovo.sidecar.server.Model.Modules
     /// </summary>
     public abstract class Module : IModule
     {
-        protected Module(String key)
-        {
-            Key = key;
-        }
-
-        public String Key { get; set; }
+        public String Key { get; set; } = "";
 
         [JsonExtensionData]
         public Dictionary<String, JsonElement>? Data { get; set; }

@@ -9,10 +9,6 @@ namespace Business.Beratung.VisualReports.Jahresabschlusspraesentation.Model
     /// </summary>
     public class Details
     {
-        public Details()
-        {
-        }
-
         public Details(int schema, int positionsnummer, ChartType chartType)
             : this(schema, positionsnummer, null, Formatting.None, chartType)
         {
@@ -52,10 +48,6 @@ namespace Business.Beratung.VisualReports.Jahresabschlusspraesentation.Model
     /// </summary>
     public class Overview
     {
-        public Overview()
-        {
-        }
-
         public Overview(List<Details> kennzahlen, List<Details> diagramm, List<Details> quote, List<OverviewDetails> tabellen)
         {
             Kennzahlen = kennzahlen;
@@ -78,10 +70,6 @@ namespace Business.Beratung.VisualReports.Jahresabschlusspraesentation.Model
     /// </summary>
     public class JahresabschlussAuswertung
     {
-        public JahresabschlussAuswertung()
-        {
-        }
-
         public JahresabschlussAuswertung(string title, List<Auswertungsposition> dataSource, Overview overview, string translationKey)
         {
             Title = title;
@@ -118,8 +106,6 @@ namespace Business.Beratung.VisualReports.Jahresabschlusspraesentation.Model
         public string Wirtschaftsjahr { get; set; }
 
         public int Jahr { get; set; }
-
-        public string Vorbehaltstext { get; set; }
 
         public List<JahresabschlussAuswertung> Auswertungen { get; set; }
     }

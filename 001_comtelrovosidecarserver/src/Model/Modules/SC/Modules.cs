@@ -2,8 +2,5 @@ namespace com.telrovo.sidecar.server.Model.Modules.SC
 {
     public class ReceiptsModule : Module
     {
-        public ReceiptsModule() : base("sc_receipts")
-        {
-        }
     }
 }
