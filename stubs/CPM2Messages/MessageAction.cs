@@ -15,6 +15,8 @@ namespace Common.Business.Global.CPM2.Messages
         /// <summary>Tags that may be empty but must be present.</summary>
         private static readonly string[] MayBeEmpty = { "OperationTags", "MandantOrgId", "BusinessUnitGuid" };
 
+        private static int _sequence;
+
         protected MessageAction(string command, params string[] requiredTags)
         {
             Command = command;
@@ -56,7 +58,8 @@ namespace Common.Business.Global.CPM2.Messages
                 Directory.CreateDirectory(boLibrary.OutboxFolder);
                 string id;
                 tags.TryGetValue("OperationId", out id);
-                var file = Path.Combine(boLibrary.OutboxFolder, $"{DateTime.Now:yyyyMMdd-HHmmss-fff}_{Command}_{id}.json");
+                // The time and a running number keep the file names in the order the messages were sent.
+                var file = Path.Combine(boLibrary.OutboxFolder, $"{DateTime.Now:yyyyMMdd-HHmmss-fff}-{System.Threading.Interlocked.Increment(ref _sequence):D6}_{Command}_{id}.json");
                 File.WriteAllText(file, JsonConvert.SerializeObject(message, Formatting.Indented));
                 logFileName = file;
                 result = "0";

@@ -149,7 +149,7 @@ namespace Common.App.Kanzlei.CPMWizardServiceAgreements.Tests
             Assert.Equal(new[] { "Umsatzsteuer-Voranmeldung|Januar 2024|2024-01-01|True", "XML-Datei n to n|2024-05-01|2024-05-01|True" },
                 items[0].Processes.Select(p => $"{p.Name}|{p.LetzteAktivePeriode}|{p.ValidFrom:yyyy-MM-dd}|{p.Success}"));
             Assert.Equal(new[] { "22222222-bbbb-4000-8000-000000000002", "22222222-bbbb-4000-8000-000000000003" },
-                Messages().Select(m => (string)m["operationTags"]["VorgangsId"]).OrderBy(id => id)); // messages sent within one millisecond have no order
+                Messages().Select(m => (string)m["operationTags"]["VorgangsId"]));
         }
 
         [Theory]
