@@ -315,11 +315,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowIndicator { get; set; } = true;
     }
 
-    public class GridOptionsBehavior
-    {
-        public bool Editable { get; set; } = true;
-    }
-
     public class GridOptionsMenu
     {
         public bool ShowAutoFilterRowItem { get; set; } = true;
@@ -374,8 +369,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public DrawFocusRectStyle FocusRectStyle { get; set; }
 
         public GridOptionsView OptionsView { get; } = new GridOptionsView();
-
-        public GridOptionsBehavior OptionsBehavior { get; } = new GridOptionsBehavior();
 
         public GridOptionsMenu OptionsMenu { get; } = new GridOptionsMenu();
 
@@ -485,7 +478,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 DataGridViewColumn gridColumn = IsCheck(column) ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
                 gridColumn.HeaderText = column.Caption ?? column.FieldName;
                 gridColumn.Width = column.Width;
-                gridColumn.ReadOnly = !(column.OptionsColumn.AllowEdit && OptionsBehavior.Editable);
+                gridColumn.ReadOnly = !column.OptionsColumn.AllowEdit;
                 gridColumn.Resizable = column.OptionsColumn.AllowSize ? DataGridViewTriState.True : DataGridViewTriState.False;
                 gridColumn.SortMode = DataGridViewColumnSortMode.NotSortable;
                 gridColumn.Tag = column;

@@ -103,7 +103,6 @@ namespace RConnect.Definitions
 		private readonly string _folder;
 		private readonly Mandantendatei _daten;
 		private bool _open = true;
-		private int _locks;
 
 		public BOLibrary(string folder, Mandantendatei daten)
 		{
@@ -111,16 +110,14 @@ namespace RConnect.Definitions
 			_daten = daten;
 		}
 
+		/// <summary>One process uses the store at a time, so the library lock holds nothing.</summary>
 		public IDisposable Lock()
 		{
-			_locks++;
-			return new Unlocker(this);
+			return new Unlocker();
 		}
 
 		public void UnLock()
 		{
-			if (_locks > 0)
-				_locks--;
 		}
 
 		public void Close()
@@ -184,18 +181,8 @@ namespace RConnect.Definitions
 
 		private class Unlocker : IDisposable
 		{
-			private BOLibrary _library;
-
-			public Unlocker(BOLibrary library)
-			{
-				_library = library;
-			}
-
 			public void Dispose()
 			{
-				if (_library != null)
-					_library.UnLock();
-				_library = null;
 			}
 		}
 	}
