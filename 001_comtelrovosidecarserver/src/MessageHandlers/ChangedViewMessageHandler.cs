@@ -1,11 +1,8 @@
-using System;
-
 using com.telrovo.sidecar.server.Model.Messages;
 
 namespace com.telrovo.sidecar.server.MessageHandlers
 {
     internal class ChangedViewMessageHandler : MessageHandler<ChangedViewMessage>
     {
-        public override String Type => "changedView";
     }
 }

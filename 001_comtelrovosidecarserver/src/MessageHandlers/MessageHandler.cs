@@ -7,9 +7,10 @@ namespace com.telrovo.sidecar.server.MessageHandlers
     /// Reads the payload into the model message T, applies it to the controller and hands it to
     /// the host's observer.
     /// </summary>
-    internal abstract class MessageHandler<T> : IMessageHandler where T : Model.Messages.Message
+    internal abstract class MessageHandler<T> : IMessageHandler where T : Model.Messages.Message, new()
     {
-        public abstract String Type { get; }
+        /// <summary>The Type of the model message T.</summary>
+        public String Type { get; } = new T().Type;
 
         public void Process(Controller controller, Message message)
         {

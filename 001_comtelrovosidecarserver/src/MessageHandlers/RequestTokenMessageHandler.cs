@@ -1,11 +1,8 @@
-using System;
-
 using com.telrovo.sidecar.server.Model.Messages;
 
 namespace com.telrovo.sidecar.server.MessageHandlers
 {
     internal class RequestTokenMessageHandler : MessageHandler<RequestTokenMessage>
     {
-        public override String Type => "requestToken";
     }
 }
