@@ -12,11 +12,14 @@ namespace Dorrinex.ModelSystem.Contracts.Elster
     /// whose type carries a string Value marked [XmlText]; its name is the ELSTER field id. Any other
     /// class-typed property is a section, created only where a value lands below it; an array is a
     /// repeated section whose occurrences come from the index suffixes of the keys ("E4031730[2]").
+    /// An index field (Person, WJ: a name that is not an ELSTER field id) creates no section by itself:
+    /// it lands only in sections that exist or get an ELSTER field's value.
     /// Objects already set (the header) are kept and descended into.
     /// </summary>
     public class ElsterNutzdatenXML
     {
         static readonly Regex KeyPattern = new Regex(@"^(?<id>[^\[\]]+)(?:\[(?<index>[1-9][0-9]*)\])*$");
+        static readonly Regex ElsterFieldId = new Regex(@"^E[0-9]+$");
 
         readonly ElsterJob job;
         readonly NutzdatenCType nutzdaten;
@@ -31,7 +34,7 @@ namespace Dorrinex.ModelSystem.Contracts.Elster
         }
 
         /// <summary>
-        /// Places every value of the job in the payload and returns the number of values placed.
+        /// Places every value of the job in the payload and returns the number of ELSTER field values placed.
         /// A key whose field id the form does not have (at that nesting) is an error.
         /// </summary>
         public int BuildXML2()
@@ -78,7 +81,8 @@ namespace Dorrinex.ModelSystem.Contracts.Elster
                     if (current == null)
                         property.SetValue(target, current = Activator.CreateInstance(type), null);
                     type.GetProperty("Value").SetValue(current, value, null);
-                    count++;
+                    if (ElsterFieldId.IsMatch(property.Name))
+                        count++;
                 }
                 else if (type.IsArray && IsSection(type.GetElementType()))
                 {

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Runtime.InteropServices;
+using System.Threading.Tasks;
 
 using com.telrovo.sidecar.server;
 using Model = com.telrovo.sidecar.server.Model.Messages;
@@ -52,6 +53,8 @@ namespace Start
 		{
 			readonly Controller controller;
 			readonly string token;
+			// gRPC allows one pending write: each token is posted after the previous post ended.
+			Task posting = Task.FromResult (0);
 
 			public Host (Controller controller, string token)
 			{
@@ -64,8 +67,9 @@ namespace Start
 				Console.WriteLine ("message " + message.GetType ().Name + " " + message.WriteAs ().Payload
 					+ " (connected: " + controller.IsConnected + ", authenticated: " + controller.IsAuthenticated + ")");
 				if (message is Model.RequestTokenMessage)
-					controller.Post (new Model.TokenMessage { Token = token }).ContinueWith (t =>
-						Console.WriteLine (t.IsFaulted ? "token not posted: " + t.Exception.GetBaseException ().Message : "token posted"));
+					lock (this)
+						posting = posting.ContinueWith (_ => controller.Post (new Model.TokenMessage { Token = token })).Unwrap ().ContinueWith (t =>
+							Console.WriteLine (t.IsFaulted ? "token not posted: " + t.Exception.GetBaseException ().Message : "token posted"));
 			}
 
 			public void OnError (Exception error)

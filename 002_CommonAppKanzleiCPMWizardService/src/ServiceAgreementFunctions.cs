@@ -139,6 +139,9 @@ namespace Common.App.Kanzlei.CPMWizardServiceAgreements
                         // also auch bei einem Kunden, bei dem kein Fehler auftritt, keine Meldung mehr ausgegeben.
                         return false;
                     }
+                    // A failed request gives no agreement: it is skipped with its Success false.
+                    if (serviceAgreement == null)
+                        continue;
                     // Each agreement is sent right after its own fetch. When the loop leaves
                     // early, the agreements before that point have already been sent.
                     SendMessageToStopProcesses(vorgaenge, serviceAgreementData, stopSingleProcesses);

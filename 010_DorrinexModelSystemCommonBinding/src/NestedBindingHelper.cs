@@ -47,11 +47,12 @@ namespace Dorrinex.ModelSystem.Common.Binding
 
 						// add guid for replacement
 						outputNestedBindingReplacements [placeholder] = nestedBindingString;
-						// If no match is found the loop ends without changing the string and the
-						// while repeats forever on unbalanced input like "(a".
 						break;
 					}
 				}
+				// No matching bracket: the string is unchanged, so stop instead of repeating forever.
+				if (openingBracketes != 0)
+					break;
 			}
 			return outputNestedBindingReplacements;
 		}

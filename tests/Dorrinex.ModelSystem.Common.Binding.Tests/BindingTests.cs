@@ -1,3 +1,5 @@
+using System;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 
 using Dorrinex.ModelSystem.Common.Binding;
@@ -37,6 +39,19 @@ namespace Dorrinex.ModelSystem.Common.Binding.Tests
 			ModelUIBindingBean bean;
 			Assert.False (ModelUIBindingBean.TryParse (input, out bean));
 			Assert.Null (bean);
+		}
+
+		[Theory]
+		[InlineData ("x(a(b)")]
+		[InlineData (")(")]
+		[InlineData ("(a)@1@(b)")]
+		public void UnmatchedBracketsEndTheParse (string input)
+		{
+			var parse = Task.Run (() => {
+				ModelUIBindingBean bean;
+				ModelUIBindingBean.TryParse (input, out bean);
+			});
+			Assert.True (parse.Wait (TimeSpan.FromSeconds (10)), "parsing " + input + " does not end");
 		}
 
 		[Fact]

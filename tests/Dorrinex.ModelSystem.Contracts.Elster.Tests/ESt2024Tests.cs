@@ -29,5 +29,15 @@ namespace Dorrinex.ModelSystem.Contracts.Elster.Tests
                 new[] { "AdresseRueckuebermittlung", "ArtRueckuebermittlung", "SchluesselRueckuebermittlung" }.Select(n => At(root, "E10/Vorsatz/Rueckuebermittlung/" + n)));
             Assert.Equal("Max", At(root, "E10/ESt1A/Allg/A/E0100201"));
         }
+
+        [Fact]
+        public void An_index_field_lands_only_in_the_section_an_ELSTER_field_creates()
+        {
+            var root = ESt2024Factory.GetNutzdatenElement(Job(2024, ("E0801701[1]", "1000"), ("Person[1]", "1")), new TestHost(), Unterfallart.ESt);
+
+            Assert.Equal(new[] { "G", "Vorsatz" }, root.Elements().Single().Elements().Select(e => e.Name.LocalName).OrderBy(n => n));
+            Assert.Equal("1", At(root, "E10/G/Person"));
+            Assert.Equal("1000", At(root, "E10/G/Sonst/E0801701"));
+        }
     }
 }

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Concurrent;
+using System.Diagnostics;
+using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading.Tasks;
@@ -24,6 +26,7 @@ namespace com.telrovo.sidecar.server.Tests
         private readonly BlockingCollection<Object> _seen = new BlockingCollection<Object>();
         private Channel _channel = null!;
         private AsyncDuplexStreamingCall<Message, Message> _call = null!;
+        private Task _posting = Task.CompletedTask;
 
         public BusTests()
         {
@@ -106,7 +109,7 @@ namespace com.telrovo.sidecar.server.Tests
             return seen!;
         }
 
-        private static async Task<T> Within<T>(Task<T> task)
+        internal static async Task<T> Within<T>(Task<T> task)
         {
             await Within((Task)task);
             return task.Result;
@@ -118,7 +121,7 @@ namespace com.telrovo.sidecar.server.Tests
             await task;
         }
 
-        private static Int32 FreePort()
+        internal static Int32 FreePort()
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
@@ -131,7 +134,8 @@ namespace com.telrovo.sidecar.server.Tests
         {
             if (value is Messages.RequestTokenMessage)
             {
-                _controller.Post(new Messages.TokenMessage { Token = "t0k3n" });
+                lock (this)
+                    _posting = _posting.ContinueWith(_ => _controller.Post(new Messages.TokenMessage { Token = "t0k3n" })).Unwrap();
             }
             _seen.Add(value);
         }
@@ -144,6 +148,43 @@ namespace com.telrovo.sidecar.server.Tests
 
         private sealed class ObserverError
         {
+        }
+    }
+
+    /// <summary>Start's sidecar job under Mono, as the host runs it, with a real Bus client.</summary>
+    public sealed class StartSidecarTests
+    {
+        [Fact]
+        public async Task RequestTokenBurst_GetsEveryToken()
+        {
+            // tests/<project>/bin/<configuration>/net10.0/ → Start/bin/<configuration>/net48/Start.exe
+            var output = new DirectoryInfo(AppContext.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar));
+            String startExe = Path.Combine(output.Parent!.Parent!.Parent!.Parent!.Parent!.FullName, "Start", "bin", output.Parent.Name, "net48", "Start.exe");
+            Int32 port = BusTests.FreePort();
+            using var start = Process.Start(new ProcessStartInfo("mono", $"\"{startExe}\" sidecar {port} t0k3n")
+                { RedirectStandardInput = true, RedirectStandardOutput = true, UseShellExecute = false })!;
+            try
+            {
+                Assert.StartsWith("bus open", await BusTests.Within(start.StandardOutput.ReadLineAsync()));
+                var channel = new Channel("localhost", port, ChannelCredentials.Insecure);
+                using (var call = new Bus.BusClient(channel).Stream())
+                {
+                    for (int i = 0; i < 100; i++)
+                        await call.RequestStream.WriteAsync(new Message { Type = "requestToken", Payload = "{}" });
+                    for (int i = 0; i < 100; i++)
+                    {
+                        Assert.True(await BusTests.Within(call.ResponseStream.MoveNext()), "token " + (i + 1) + " missing");
+                        Assert.Equal("token", call.ResponseStream.Current.Type);
+                    }
+                }
+                await channel.ShutdownAsync();
+            }
+            finally
+            {
+                start.StandardInput.Close();
+                if (!start.WaitForExit(5000))
+                    start.Kill();
+            }
         }
     }
 }
