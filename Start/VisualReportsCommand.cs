@@ -1,10 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 
 using Business.Beratung.VisualReports;
+using Business.Beratung.VisualReports.Helper;
 using Business.Beratung.VisualReports.Model;
 using RConnect.Definitions;
 using RConnect.Definitions.Fibu;
@@ -56,12 +58,16 @@ namespace Start
 			case "preview" when a.Length == 9:
 				return Print (mr.PreviewMonatsreporting (a[0], a[1], a[2], a[3], a[4], a[5], a[6], a[7], a[8]), mr.Data);
 			case "preview2" when a.Length == 9:
-				return Print (mr.PreviewMonatsreporting2 (a[0], a[1], a[2], a[3], a[4], a[5], a[6], a[7], a[8]), null);
+				return Print (mr.PreviewMonatsreporting2 (a[0], a[1], a[2], a[3], a[4], a[5], a[6], a[7], a[8]), mr.Data);
 			case "preview-akte" when a.Length == 2:
 				return Print (mr.PreviewMonatsreportingAkte (a[0], a[1]), null);
 			case "update-tile" when a.Length == 8:
 				mr.CreateMonatsreportingWww (a[0], a[1], a[2], a[3], a[4], a[5], a[6], a[7]);
 				return Print (mr.UpdateTile (int.Parse (a[3]), int.Parse (a[2]), Convert.ToDateTime (a[4], CultureInfo.InvariantCulture), a[6], bool.Parse (a[0]), bool.Parse (a[1]), null), null);
+			case "portal-status" when a.Length == 1:
+				return Print (PortalMGHelper.GetPortalStatus (uint.Parse (a[0])), null);
+			case "send-to-portal" when a.Length == 4 || a.Length == 5:
+				return Print (new PortalMGHelper ().SendToPortal (File.ReadAllText (a[1]), a[0], a.Length == 4 || bool.Parse (a[4]), null, a[3], a[2]), null);
 			case "descriptions" when a.Length == 0:
 				foreach (var auswertung in mr.GetAllMonatsreportDescription ())
 					Console.WriteLine (auswertung.Name + " (" + auswertung.UUID + "): " + string.Join (", ", Positions (auswertung).Select (p => p.PositionName)));
@@ -72,6 +78,8 @@ namespace Start
 				+ "       Start monatsreporting configure|update-tile " + MrArgs + " <www>\n"
 				+ "       Start monatsreporting get-configuration|preview|preview2 " + MrArgs + " <www> <vorbehaltstext>\n"
 				+ "       Start monatsreporting preview-akte <file> <title>\n"
+				+ "       Start monatsreporting portal-status <mandant>\n"
+				+ "       Start monatsreporting send-to-portal <mandant> <tile.json> <type> <portalOrganisationsId> [dorrinex true|false]\n"
 				+ "       Start monatsreporting descriptions\n"
 				+ "       (--close-after <seconds> closes the windows again)");
 			return 2;
@@ -127,6 +135,7 @@ namespace Start
 			Console.WriteLine ("Ergebnis: " + result);
 			if (data != null) {
 				Console.WriteLine (data.Bezeichnung + (data.WithWwwBwa ? " (mit WWW-BWA)" : " (ohne WWW-BWA)") + ", Monat " + data.KopfDaten.AktuelleMonat + "/" + data.Jahr);
+				Console.WriteLine ("Vorbehaltstext: " + data.KopfDaten.Vorbehaltstext);
 				foreach (var auswertung in data.Auswertungen) {
 					Console.WriteLine ("  " + auswertung.Name);
 					foreach (var p in Positions (auswertung)) {

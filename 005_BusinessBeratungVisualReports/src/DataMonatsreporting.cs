@@ -581,8 +581,10 @@ namespace Business.Beratung.VisualReports
         {
             bool over = false;
             RConnectPreparation mr = new RConnectPreparation();
-            // The vorbehaltstext parameter is not applied here; the Vorbehaltstext property is
-            // used instead.
+            if (vorbehaltstext != null)
+            {
+                this.Vorbehaltstext = vorbehaltstext;
+            }
             mr.IsPreview = true;
 
             try

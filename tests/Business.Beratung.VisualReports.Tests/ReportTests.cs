@@ -1,5 +1,8 @@
 using System;
+using System.IO;
 using System.Linq;
+using System.Text;
+using Business.Beratung.VisualReports.Helper;
 using Business.Beratung.VisualReports.Model;
 using Newtonsoft.Json.Linq;
 using RConnect.Definitions.Fibu;
@@ -64,6 +67,37 @@ namespace Business.Beratung.VisualReports.Tests
 			Assert.Equal ((decimal)prozent, position.GeschaeftsjahrAbweichungProzent);
 			if (wert < 0)
 				Assert.Equal ("Verlust", position.PositionName);
+		}
+
+		[Fact]
+		public void PreviewKeepsTheDisclaimerTextItIsGiven ()
+		{
+			var mr = new DataMonatsreporting ();
+			Assert.True (mr.PreviewMonatsreporting ("true", "false", "4", "3", "2024-03-31", "1", "", "true", "Vorläufige Zahlen"));
+			Assert.Equal ("Vorläufige Zahlen", mr.Data.KopfDaten.Vorbehaltstext);
+		}
+
+		[Fact]
+		public void PortalTileIsSentOnlyForAClientWhosePortalIsCreated ()
+		{
+			const string org = "1b4e28ba-2fa1-11d2-883f-0016d3cca427";
+			var outbox = Path.Combine (Store.Folder, "portal", "ImmediateOut");
+			Func<string[]> messages = () => Directory.Exists (outbox) ? Directory.GetFiles (outbox, "*.message") : new string[0];
+			var before = messages ();
+
+			Assert.True (PortalMGHelper.GetPortalStatus (1));                // "erstellt", portal active
+			Assert.False (PortalMGHelper.GetPortalStatus (3));               // "offen"
+			Assert.False (new PortalMGHelper ().SendToPortal ("{}", "3", true, null, org, "MCR"));
+			Assert.False (new PortalMGHelper ().SendToPortal ("{}", "99", true, null, org, "MCR"));
+			Assert.Equal (before, messages ());
+
+			Assert.True (new PortalMGHelper ().SendToPortal ("{\"tile\":1}", "1", true, null, org, "MCR"));
+			var sent = messages ().Except (before).Single ();
+			var message = File.ReadAllText (sent);
+			Assert.Contains ("MessageType=tile", message);
+			Assert.Contains ("<DataKey>MCR</DataKey>", message);
+			Assert.Contains ("<TileOrgId>" + org + "</TileOrgId>", message);
+			Assert.Equal ("{\"tile\":1}", File.ReadAllText (Path.ChangeExtension (sent, null) + "_aufeinenblick.json", Encoding.Unicode));
 		}
 
 		[Fact]

@@ -72,7 +72,7 @@ namespace Business.Beratung.VisualReports.Helper
                 string sendpath = Dorrinex.Framework.Base.ProfileHelper.GetDefaultProfileProvider().GetProfileLocation(context);
                 // Fixed file name, so every send overwrites the same aufeinenblick.json in the
                 // MobileReports profile folder.
-                sendpath = sendpath + "\\" + profileDir + ".json";
+                sendpath = Path.Combine(sendpath, profileDir + ".json");
 
                 // Written as UTF-16 little-endian with no byte-order mark.
                 using (var sw = new StreamWriter(sendpath, false, Ucs2LeNoBom))
@@ -125,6 +125,7 @@ namespace Business.Beratung.VisualReports.Helper
                                     Int32 returnCode = _connection.GetPortalNachrichtenVerwaltung().SendFile(message);
                                     if (returnCode != 0)
                                         throw new System.ApplicationException(string.Format("Fehler beim Senden der Portalnachricht. Fehlercode {0}.", returnCode));
+                                    ret = true;
                                 }
                                 else
                                 {
@@ -154,8 +155,6 @@ namespace Business.Beratung.VisualReports.Helper
                 }
             }
 
-            // ret is never set to true, so this method always returns false, even after a
-            // successful send.
             return ret;
         }
 
