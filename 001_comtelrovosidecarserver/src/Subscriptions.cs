@@ -24,22 +24,30 @@ namespace com.telrovo.sidecar.server
         }
 
         /// <summary>
-        /// Notifications run without the lock; a subscribe or dispose during iteration can make
-        /// enumeration throw.
+        /// Notifications run without the lock on a copy taken under it, so a subscribe or
+        /// dispose during iteration does not disturb enumeration.
         /// </summary>
         protected void OnNext(T item)
         {
-            _observers.Values.ForAll(o => o.OnNext(item));
+            foreach (var o in Snapshot()) o.OnNext(item);
         }
 
         protected void OnCompleted()
         {
-            _observers.Values.ForAll(o => o.OnCompleted());
+            foreach (var o in Snapshot()) o.OnCompleted();
         }
 
         protected void OnError(Exception ex)
         {
-            _observers.Values.ForAll(o => o.OnError(ex));
+            foreach (var o in Snapshot()) o.OnError(ex);
+        }
+
+        private List<IObserver<T>> Snapshot()
+        {
+            lock (LockObject)
+            {
+                return new List<IObserver<T>>(_observers.Values);
+            }
         }
 
         public IDisposable Subscribe(IObserver<T> observer)
