@@ -42,7 +42,7 @@ namespace Business.Beratung.VisualReports.Configurator
                     {
                         if (metadata != null)
                         {
-                            allChildNodesChecked = metadata.wwwBWA;
+                            allChildNodesChecked = allChildNodesChecked && metadata.wwwBWA;
                         }
                         allChildNodesChecked = SetNode(hochrechungsposition, currentNode, allChildNodesChecked, nodeVisible, auswertungsTreeList);
                     }
