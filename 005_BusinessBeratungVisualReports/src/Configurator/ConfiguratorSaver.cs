@@ -19,15 +19,17 @@ namespace Business.Beratung.VisualReports.Configurator
         /// well, but the finally blocks close only a connection this class opened itself.
         /// </summary>
         private IBOLibrary _connection;
+        private IBOLibrary _ownConnection;
         /// <summary>
-        /// Returns the cached connection if one exists, so the dorrinex flag only matters when a new
-        /// connection is opened.
+        /// Returns the cached connection if this class opened it, so the dorrinex flag only matters
+        /// when a new connection is opened.
         /// </summary>
         private IBOLibrary GetConnection(bool dorrinex)
         {
-            if (_connection != null) return _connection;
+            if (_connection != null && _connection == _ownConnection) return _connection;
 
             _connection = ResourceConnection.ConnectToLibrary(dorrinex ? ResourceConnection.ConnectionType.Dorrinex : ResourceConnection.ConnectionType.RConnect, "", "");
+            _ownConnection = _connection;
 
             return _connection;
         }
@@ -140,8 +142,7 @@ namespace Business.Beratung.VisualReports.Configurator
             // A null copy means nothing is written.
             if (auswertung != null)
             {
-                // Every exception in this block is discarded, and the caller gets no signal that
-                // the save failed.
+                // Every exception in this block is passed on to the caller.
                 try
                 {
                     IDbDataContainer objectRegister = iMandant.GetDataContainer(EnumDbDataType.BERATUNG);
@@ -200,7 +201,7 @@ namespace Business.Beratung.VisualReports.Configurator
                 }
                 catch (Exception)
                 {
-
+                    throw;
                 }
             }
         }
@@ -290,13 +291,13 @@ namespace Business.Beratung.VisualReports.Configurator
                                 Auswertung newAuswertung = new Auswertung();
                                 newAuswertung = GetAuswertungFromDB(imandant, auswertung.UUID);
                                 // An entry counts as stored only if the lookup returned an object
-                                // with a UUID. Anything else, including a read failure, leads to a
-                                // save.
+                                // with a UUID. A read failure (null) skips the save; anything else
+                                // leads to a save.
                                 if (newAuswertung != null && newAuswertung.UUID != null)
                                 {
                                     auswertungsList.Add(newAuswertung);
                                 }
-                                else
+                                else if (newAuswertung != null)
                                 {
                                     auswertungenNew.Add(auswertung);
                                 }
@@ -598,7 +599,7 @@ namespace Business.Beratung.VisualReports.Configurator
         /// <summary>
         /// Saves one report configuration, replacing any stored entry with the same UUID. A null
         /// report is ignored. Connection ownership follows the same rule as GetAuswertung, and
-        /// failures inside SaveAuswertungToDB are not reported.
+        /// failures inside SaveAuswertungToDB are passed on.
         /// </summary>
         public void SaveAuswertung(uint mandantenNummer, bool isKanzlei, bool dorrinex, Auswertung auswertung, IBOLibrary connection = null)
         {
