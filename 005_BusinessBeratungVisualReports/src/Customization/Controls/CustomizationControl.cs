@@ -45,6 +45,7 @@ namespace Business.Beratung.VisualReports.Customization.Controls
             InitEditControl();
             InitPreviewControl();
             SizeChanged += On_SizeChanged;
+            AlignPanels();
         }
 
         private void InitPanelLeft()
