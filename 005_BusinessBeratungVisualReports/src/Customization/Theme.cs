@@ -64,7 +64,10 @@ namespace Business.Beratung.VisualReports.Customization
 			}
 
 			var newTheme = originTheme.Clone() as Theme;
-			newTheme?.Map(savedTheme);
+			if (savedTheme != null)
+			{
+				newTheme?.Map(savedTheme);
+			}
 			return newTheme;
 		}
 
