@@ -436,8 +436,8 @@ namespace Business.Beratung.VisualReports
 
         /// <summary>
         /// Fetches the report in configuration mode, which passes true as the last argument.
-        /// Prefers the last WithWwwBwa entry. If none exists, an empty MonatsReporting is returned,
-        /// never null.
+        /// Prefers the last WithWwwBwa entry, else the last entry without it. With no entries, an
+        /// empty MonatsReporting is returned, never null.
         /// </summary>
         private MonatsReporting GetConfigurationData(bool dorrinex,
             bool kanzlei,
@@ -503,8 +503,8 @@ namespace Business.Beratung.VisualReports
                         }
                     }
 
-                    // returnValue starts as a new instance, so this fallback branch never runs.
-                    if (returnValue == null)
+                    // When no entry carries WithWwwBwa, the last entry without it is used instead.
+                    if (!ListOfMonatsreporting.Exists(e => e.WithWwwBwa))
                     {
                         foreach (MonatsReporting entry in ListOfMonatsreporting)
                         {
