@@ -224,8 +224,10 @@ namespace Business.Beratung.VisualReports.Helper
                 finally
                 {
                     // Only connections opened here are closed. A caller's connection stays open
-                    // and stays in _connection.
-                    if ((connection == null) && (_connection != null) && _connection.IsOpen())
+                    // but is not kept in _connection.
+                    if (connection != null)
+                        _connection = null;
+                    else if ((_connection != null) && _connection.IsOpen())
                     {
                         _connection.UnLock();
                         _connection.Close();
