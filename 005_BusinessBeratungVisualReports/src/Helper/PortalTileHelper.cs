@@ -277,10 +277,10 @@ namespace Business.Beratung.VisualReports.Helper
             List<long> maxWert = new List<long>();
             maxWert.AddRange(wertePosition1);
             maxWert.AddRange(wertePosition2);
-            // Max and Min throw InvalidOperationException if both value lists are empty. This
+            // Max and Min fall back to 0 if both value lists are empty. This
             // happens when no JahresUebersicht month matched.
-            var lMax = maxWert.Select(t => t).Max();
-            var lMin = maxWert.Select(t => t).Min();
+            var lMax = maxWert.DefaultIfEmpty().Max();
+            var lMin = maxWert.DefaultIfEmpty().Min();
             // The y-axis range is fitted to the smallest and largest value across both series.
             lChartLeftPartData.chartoptions = new ChartLeftPart.ChartLeftPartData.ChartLeftOption(lMax, lMin);
             List<Part> lParts = new List<Part>();
