@@ -383,15 +383,15 @@ namespace Business.Beratung.VisualReports.Jahresabschlusspraesentation.Auswertun
 
             var laufendesGesch = new OverviewDetails();
             bwaOverview.Clear();
-            var lgDetails = new Details(30, 15, "Liquidität aus dem laufenden Geschäft", Formatting.Sum, ChartType.column);
+            var lgDetails = new Details(43, 2300, "Liquidität aus dem laufenden Geschäft", Formatting.Sum, ChartType.column);
             bwaOverview.Add(lgDetails);
-            var geamtleistung = new Details(30, 100, ChartType.column);
+            var geamtleistung = new Details(43, 1170, ChartType.column);
             bwaOverview.Add(geamtleistung);
-            var sonstigeErtraege = new Details(30, 101, ChartType.column);
+            var sonstigeErtraege = new Details(43, 1215, ChartType.column);
             bwaOverview.Add(sonstigeErtraege);
-            var finanzErtraege = new Details(30, 13, ChartType.column);
+            var finanzErtraege = new Details(43, 1195, ChartType.column);
             bwaOverview.Add(finanzErtraege);
-            var ausserordentlicherErtrag = new Details(30, 14, ChartType.column);
+            var ausserordentlicherErtrag = new Details(43, 1230, ChartType.column);
             bwaOverview.Add(ausserordentlicherErtrag);
             var jahresueberschuss = new Details(30, 20, ChartType.column);
             bwaOverview.Add(jahresueberschuss);
@@ -403,13 +403,13 @@ namespace Business.Beratung.VisualReports.Jahresabschlusspraesentation.Auswertun
 
             var liqMittel = new OverviewDetails();
             bwaOverview.Clear();
-            var liqMittelDetails = new Details(30, 19, "Liquide Mittel", Formatting.Sum, ChartType.column);
+            var liqMittelDetails = new Details(43, 1260, "Liquide Mittel", Formatting.Sum, ChartType.column);
             bwaOverview.Add(liqMittelDetails);
-            var materialUndWaren = new Details(30, 8, ChartType.column);
+            var materialUndWaren = new Details(43, 1250, ChartType.column);
             bwaOverview.Add(materialUndWaren);
-            var personal = new Details(30, 30, ChartType.column);
+            var personal = new Details(43, 1235, ChartType.column);
             bwaOverview.Add(personal);
-            var abschreibungen = new Details(30, 32, ChartType.column);
+            var abschreibungen = new Details(43, 1237, ChartType.column);
             bwaOverview.Add(abschreibungen);
             var sonstigeAufwendungen = new Details(30, 50, ChartType.column);
             bwaOverview.Add(sonstigeAufwendungen);
@@ -530,9 +530,9 @@ namespace Business.Beratung.VisualReports.Jahresabschlusspraesentation.Auswertun
             bwaOverview.Add(geamtleistung);
             var sonstigeErtraege = new Details(30, 101, ChartType.column);
             bwaOverview.Add(sonstigeErtraege);
-            var finanzErtraege = new Details(30, 13, ChartType.column);
+            var finanzErtraege = new Details(43, 1195, ChartType.column);
             bwaOverview.Add(finanzErtraege);
-            var ausserordentlicherErtrag = new Details(30, 14, ChartType.column);
+            var ausserordentlicherErtrag = new Details(40, 699, ChartType.column);
             bwaOverview.Add(ausserordentlicherErtrag);
             var jahresueberschuss = new Details(30, 20, ChartType.column);
             bwaOverview.Add(jahresueberschuss);
@@ -546,19 +546,19 @@ namespace Business.Beratung.VisualReports.Jahresabschlusspraesentation.Auswertun
             bwaOverview.Clear();
             var aufwendungenDetails = new Details(30, 19, "Aufwendung", Formatting.Sum, ChartType.column);
             bwaOverview.Add(aufwendungenDetails);
-            var materialUndWaren = new Details(30, 8, ChartType.column);
+            var materialUndWaren = new Details(40, 170, ChartType.column);
             bwaOverview.Add(materialUndWaren);
-            var personal = new Details(30, 30, ChartType.column);
+            var personal = new Details(40, 130, ChartType.column);
             bwaOverview.Add(personal);
-            var abschreibungen = new Details(30, 32, ChartType.column);
+            var abschreibungen = new Details(40, 220, ChartType.column);
             bwaOverview.Add(abschreibungen);
-            var sonstigeAufwendungen = new Details(30, 50, ChartType.column);
+            var sonstigeAufwendungen = new Details(40, 190, ChartType.column);
             bwaOverview.Add(sonstigeAufwendungen);
-            var finanzAufwendungen = new Details(30, 17, ChartType.column);
+            var finanzAufwendungen = new Details(40, 250, ChartType.column);
             bwaOverview.Add(finanzAufwendungen);
-            var aAufw = new Details(30, 60, ChartType.column);
+            var aAufw = new Details(40, 290, ChartType.column);
             bwaOverview.Add(aAufw);
-            var steuernAufw = new Details(30, 18, ChartType.column);
+            var steuernAufw = new Details(40, 120, ChartType.column);
             bwaOverview.Add(steuernAufw);
 
             aufwendungen.Details = new List<Details>();
