@@ -148,6 +148,8 @@ namespace Business.Beratung.VisualReports.Tests
 			// A colour the saved theme lacks keeps the stylesheet's value; the origin stays untouched.
 			Assert.Equal ("#262626", read.ThemeColors.Single (c => c.VariableName == "--text").Color.Hex);
 			Assert.Equal ("#2E75B6", origin.SchemeColors[1].Color.Hex);
+			// A theme with nothing stored yet reads as the stylesheet.
+			Assert.Equal ("#2E75B6", Theme.Read (Guid.NewGuid (), origin).SchemeColors[1].Color.Hex);
 		}
 
 		[Theory]

@@ -1,8 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
 using Business.Beratung.VisualReports.Helper;
+using Business.Beratung.VisualReports.Jahresabschlusspraesentation.Auswertungsversionen;
 using Business.Beratung.VisualReports.Model;
 using Newtonsoft.Json.Linq;
 using RConnect.Definitions.Fibu;
@@ -45,6 +47,11 @@ namespace Business.Beratung.VisualReports.Tests
 			Assert.Equal (new[] { "Apr", "Dez", "Jan", "Mär" }, new[] { labels[0], labels[8], labels[9], labels[11] });
 			var bars = JObject.Parse (reports[0].PortalChartRightJSON)["parts"][0]["data"]["chartdata"]["series"].Select (v => (long)v).ToList ();
 			Assert.Equal (12000L, bars[3]);                           // withdrawals of the prior year, shown positive
+
+			// Positions without monthly values give a chart without months, not an error.
+			var ohneMonate = new List<Auswertung> { new Auswertung { Positionen = new[] { 29, 339 }.Select (nr => new Auswertungsposition { Schema = 40, PositionNr = nr, JahresUebersicht = new List<Jahresuebersicht> () }).ToList () } };
+			var chart = PortalTileHelper.GetPortalChartLeftJSON (ohneMonate, new List<KeyValuePair<int, int>> { new KeyValuePair<int, int> (40, 29), new KeyValuePair<int, int> (40, 339) }, "", "", 3);
+			Assert.Empty (JObject.Parse (chart)["parts"][0]["data"]["chartdata"]["labels"]);
 		}
 
 		[Theory]
@@ -67,6 +74,13 @@ namespace Business.Beratung.VisualReports.Tests
 			Assert.Equal ((decimal)prozent, position.GeschaeftsjahrAbweichungProzent);
 			if (wert < 0)
 				Assert.Equal ("Verlust", position.PositionName);
+		}
+
+		[Fact]
+		public void BilanzOverviewTablesHoldPositionsOfTheirEvaluation ()
+		{
+			foreach (var auswertung in Bilanz.GetAuswertungen ().Where (a => a.Title == "Liquidität" || a.Title == "Gewinnverwendung"))
+				Assert.All (auswertung.Overview.Tabellen, tabelle => Assert.NotEmpty (tabelle.Details));
 		}
 
 		[Fact]

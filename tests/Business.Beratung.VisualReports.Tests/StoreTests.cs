@@ -4,6 +4,7 @@ using Business.Beratung.VisualReports.Configurator;
 using Business.Beratung.VisualReports.Helper;
 using Business.Beratung.VisualReports.Model;
 using RConnect.Definitions;
+using RConnect.Definitions.Common;
 using Xunit;
 
 namespace Business.Beratung.VisualReports.Tests
@@ -35,6 +36,27 @@ namespace Business.Beratung.VisualReports.Tests
 			Assert.Equal (report.Positionen.Count - 1, filtered[0].Positionen.Count);
 			Assert.DoesNotContain (filtered[0].Positionen, p => p.PositionNr == report.Positionen[1].PositionNr);
 			Assert.Single (saver.GetAllSavedAuswertung (2, true, true));
+		}
+
+		[Fact]
+		public void CallersConnectionStaysOpenAndAnUnreadableEntryIsNotOverwritten ()
+		{
+			var saver = new ConfiguratorSaver ();
+			var report = new RConnectPreparation ().CreateReportsDescription ()[0];
+			using (var library = ResourceConnection.ConnectToLibrary (ResourceConnection.ConnectionType.Dorrinex, "", "")) {
+				saver.SaveAuswertung (6, true, true, report, library);
+				saver.SaveAuswertung (6, true, true, report);
+				Assert.True (library.IsOpen ());
+
+				var entry = library.GetMandant (6, true).GetDataContainer (EnumDbDataType.BERATUNG).GetAt (0);
+				entry.Lock ();
+				entry.SerializeData ("kein Bericht", EnumSerialisationType.XML);
+				entry.Store ();
+				entry.UnLock ();
+				saver.GetSavedCheckedAuswertungen (6, true, true, new RConnectPreparation ().CreateReportsDescription ().Take (1).ToList (), library);
+				var stored = library.GetMandant (6, true).GetDataContainer (EnumDbDataType.BERATUNG);
+				Assert.Equal ("kein Bericht", stored.GetAt (stored.GetAnzahl () - 1).DeserializeData<string> (EnumSerialisationType.XML));
+			}
 		}
 
 		[Fact]
