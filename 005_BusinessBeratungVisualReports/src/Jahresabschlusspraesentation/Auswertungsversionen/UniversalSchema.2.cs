@@ -14,7 +14,6 @@ namespace Business.Beratung.VisualReports.Jahresabschlusspraesentation.Auswertun
     public static partial class UniversalSchema
     {
         /// <summary>
-        /// 18.01.2024 f-290196: 
         /// Gibt den Overview cntrUrbilanzChart im cntrUrbilanz in Kopie für cntrLiquPlanChart im cntrLiquPlan zurück
         /// </summary>
         public static Overview GetLiquiditaetOverview(List<Auswertungsposition> listAuswertungsposition)
@@ -110,7 +109,7 @@ namespace Business.Beratung.VisualReports.Jahresabschlusspraesentation.Auswertun
         }
 
         /// <summary>
-        /// 16.01.2024 f-290196 Erstellen der Gewinnverwendung
+        /// Erstellen der Gewinnverwendung
         /// </summary>
         public static List<Auswertungsposition> GetGewinnverwendung(string art)
         {
@@ -464,7 +463,7 @@ namespace Business.Beratung.VisualReports.Jahresabschlusspraesentation.Auswertun
         }
 
         /// <summary>
-        /// 16.01.2024 f-290196: Urbilanz
+        /// Urbilanz
         /// Gibt den Overview cntrUrbilanzChart im cntrUrbilanz in Kopie für cntrGewinnverwendungChart im cntrGewinnverwendung zurück
         /// </summary>
         public static Overview GetGewinnverwendungOverview(List<Auswertungsposition> listAuswertungsposition)
