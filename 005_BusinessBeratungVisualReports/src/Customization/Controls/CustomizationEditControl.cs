@@ -31,7 +31,7 @@ namespace Business.Beratung.VisualReports.Customization.Controls
         private ColorControl _colorControlOrigin;
         private IContainer components;
         private BarManager barManager;
-        private Bar bar2;
+        private Bar barMainMenu;
         private BarButtonItem barButtonItemSave;
         private BarDockControl barDockControlTop;
         private BarDockControl barDockControlBottom;
@@ -753,7 +753,7 @@ namespace Business.Beratung.VisualReports.Customization.Controls
             var toolTipItem11 = new ToolTipItem();
             resourceImageCollection = new ResourceImageCollection();
             barManager = new DevExpress.XtraBars.BarManager(components);
-            bar2 = new Bar();
+            barMainMenu = new Bar();
             barEditItemThemesSelection = new BarEditItem();
             repositoryItemComboBoxThemesSelection = new DevExpress.XtraEditors.Repository.RepositoryItemComboBox();
             barButtonItemAddConfiguration = new BarButtonItem();
@@ -842,7 +842,7 @@ namespace Business.Beratung.VisualReports.Customization.Controls
             // 
             // barManager
             // 
-            barManager.Bars.AddRange(new Bar[] { bar2 });
+            barManager.Bars.AddRange(new Bar[] { barMainMenu });
             barManager.DockControls.Add(barDockControlTop);
             barManager.DockControls.Add(barDockControlBottom);
             barManager.DockControls.Add(barDockControlLeft);
@@ -850,23 +850,23 @@ namespace Business.Beratung.VisualReports.Customization.Controls
             barManager.Form = this;
             barManager.Images = resourceImageCollection;
             barManager.Items.AddRange(new BarItem[] { barButtonItemSave, barButtonItemReset, barButtonItemExpand, barButtonItemCollapse, barCheckItemExtendedView, barButtonItemExport, barEditItemThemesSelection, barButtonItemCopyConfiguration, barButtonItemDeleteConfiguration, barButtonItemAddConfiguration, barButtonItemEditConfiguration, barSubItemMain, barSubItemMenue });
-            barManager.MainMenu = bar2;
+            barManager.MainMenu = barMainMenu;
             barManager.MaxItemId = 17;
             barManager.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { repositoryItemComboBoxThemesSelection });
             // 
-            // bar2
+            // barMainMenu
             // 
-            bar2.BarName = "Main menu";
-            bar2.DockCol = 0;
-            bar2.DockRow = 0;
-            bar2.DockStyle = BarDockStyle.Top;
-            bar2.LinksPersistInfo.AddRange(new LinkPersistInfo[] { new LinkPersistInfo(BarLinkUserDefines.PaintStyle, barSubItemMenue, BarItemPaintStyle.CaptionGlyph), new LinkPersistInfo(BarLinkUserDefines.Width, barEditItemThemesSelection, "", true, true, true, 448), new LinkPersistInfo(barButtonItemAddConfiguration), new LinkPersistInfo(barButtonItemCopyConfiguration), new LinkPersistInfo(barButtonItemEditConfiguration), new LinkPersistInfo(barButtonItemDeleteConfiguration), new LinkPersistInfo(barButtonItemSave, true), new LinkPersistInfo(barButtonItemReset), new LinkPersistInfo(barButtonItemExport, true), new LinkPersistInfo(barButtonItemExpand, true), new LinkPersistInfo(barButtonItemCollapse), new LinkPersistInfo(barCheckItemExtendedView, true) });
-            bar2.OptionsBar.AllowQuickCustomization = false;
-            bar2.OptionsBar.DrawBorder = false;
-            bar2.OptionsBar.DrawDragBorder = false;
-            bar2.OptionsBar.RotateWhenVertical = false;
-            bar2.OptionsBar.UseWholeRow = true;
-            bar2.Text = "Main menu";
+            barMainMenu.BarName = "Main menu";
+            barMainMenu.DockCol = 0;
+            barMainMenu.DockRow = 0;
+            barMainMenu.DockStyle = BarDockStyle.Top;
+            barMainMenu.LinksPersistInfo.AddRange(new LinkPersistInfo[] { new LinkPersistInfo(BarLinkUserDefines.PaintStyle, barSubItemMenue, BarItemPaintStyle.CaptionGlyph), new LinkPersistInfo(BarLinkUserDefines.Width, barEditItemThemesSelection, "", true, true, true, 448), new LinkPersistInfo(barButtonItemAddConfiguration), new LinkPersistInfo(barButtonItemCopyConfiguration), new LinkPersistInfo(barButtonItemEditConfiguration), new LinkPersistInfo(barButtonItemDeleteConfiguration), new LinkPersistInfo(barButtonItemSave, true), new LinkPersistInfo(barButtonItemReset), new LinkPersistInfo(barButtonItemExport, true), new LinkPersistInfo(barButtonItemExpand, true), new LinkPersistInfo(barButtonItemCollapse), new LinkPersistInfo(barCheckItemExtendedView, true) });
+            barMainMenu.OptionsBar.AllowQuickCustomization = false;
+            barMainMenu.OptionsBar.DrawBorder = false;
+            barMainMenu.OptionsBar.DrawDragBorder = false;
+            barMainMenu.OptionsBar.RotateWhenVertical = false;
+            barMainMenu.OptionsBar.UseWholeRow = true;
+            barMainMenu.Text = "Main menu";
             // 
             // barEditItemThemesSelection
             // 
