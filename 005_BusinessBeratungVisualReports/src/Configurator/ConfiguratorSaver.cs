@@ -288,8 +288,7 @@ namespace Business.Beratung.VisualReports.Configurator
                             List<Auswertung> auswertungenNew = new List<Auswertung>();
                             foreach (Auswertung auswertung in auswertungen)
                             {
-                                Auswertung newAuswertung = new Auswertung();
-                                newAuswertung = GetAuswertungFromDB(imandant, auswertung.UUID);
+                                Auswertung newAuswertung = GetAuswertungFromDB(imandant, auswertung.UUID);
                                 // An entry counts as stored only if the lookup returned an object
                                 // with a UUID. A read failure (null) skips the save; anything else
                                 // leads to a save.
@@ -360,7 +359,6 @@ namespace Business.Beratung.VisualReports.Configurator
                             List<Auswertung> allAuswertungenFromDB = GetAllAuswertungFromDB(imandant);
                             if(allAuswertungenFromDB != null && allAuswertungenFromDB.Count > 0)
                             {
-                                auswertungen = new List<Auswertung>();
                                 auswertungen = allAuswertungenFromDB;
                             }
                         }

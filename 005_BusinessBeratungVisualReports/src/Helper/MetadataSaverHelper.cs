@@ -77,8 +77,7 @@ namespace Business.Beratung.VisualReports.Helper
                                 if (o.Bezeichnung.Equals(uuid))
                                 {
                                     //gefunden - Daten direkt damit versorgen
-                                    Model.Metadata data = new Model.Metadata();
-                                    data = o.DeserializeData<Model.Metadata>(RConnect.Definitions.Common.EnumSerialisationType.Json);
+                                    Model.Metadata data = o.DeserializeData<Model.Metadata>(RConnect.Definitions.Common.EnumSerialisationType.Json);
                                     return data;
                                 }
                             }

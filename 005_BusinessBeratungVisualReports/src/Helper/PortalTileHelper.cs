@@ -293,8 +293,7 @@ namespace Business.Beratung.VisualReports.Helper
 
         public static string GetPortalChartLeftJSON(List<Auswertung> listOfAuswertung, List<KeyValuePair<int, int>> listPosition, string tilte, string subtilte, int periode)
         {
-            List<Auswertungsposition> lAuswertungsposition = new List<Auswertungsposition>();
-            lAuswertungsposition = GetAuswertungspositions(listOfAuswertung, listPosition);
+            List<Auswertungsposition> lAuswertungsposition = GetAuswertungspositions(listOfAuswertung, listPosition);
             // Both charts need at least two resolved positions. Otherwise an empty string is
             // returned instead of JSON.
             if (lAuswertungsposition.Count > 1)
@@ -388,8 +387,7 @@ namespace Business.Beratung.VisualReports.Helper
                     }
                 }
 
-                Parts lPortalParts = new Parts();
-                lPortalParts = GetPortalChartLeft(tilte, subtilte,
+                Parts lPortalParts = GetPortalChartLeft(tilte, subtilte,
                                     lMonatsbezeichnung, lWertePosition1, lWertePosition2);
 
                 return GetJSONSerializer(lPortalParts, "Verlaufsgrafik1");
@@ -457,8 +455,7 @@ namespace Business.Beratung.VisualReports.Helper
 
         public static string GetPortalChartRightJSON(string headline, string subtitle, List<Auswertung> listOfAuswertung, List<KeyValuePair<int, int>> listPosition)
         {
-            List<Auswertungsposition> lAuswertungsposition = new List<Auswertungsposition>();
-            lAuswertungsposition = GetAuswertungspositions(listOfAuswertung, listPosition);
+            List<Auswertungsposition> lAuswertungsposition = GetAuswertungspositions(listOfAuswertung, listPosition);
             if (lAuswertungsposition.Count > 1)
             {
                 long betragHaben = 0;
@@ -517,8 +514,7 @@ namespace Business.Beratung.VisualReports.Helper
                 }
 
                 listDataSource2.Add(betragHaben);
-                Parts lPortalParts = new Parts();
-                lPortalParts = GetPortalChartRight(headline, subtitle, listDataSource1, listDataSource2);
+                Parts lPortalParts = GetPortalChartRight(headline, subtitle, listDataSource1, listDataSource2);
 
                 return GetJSONSerializer(lPortalParts, "Verlaufsgrafik2");
             }

@@ -103,14 +103,12 @@ namespace Business.Beratung.VisualReports.Jahresabschlusspraesentation.Auswertun
             bwaOverview.Add(firstChartDetails);
             var secondChartDetails = new Details(30, 232, "Fremdkapital", Formatting.None, ChartType.line);
             bwaOverview.Add(secondChartDetails);
-            var availablePositions = new List<Details>();
-            availablePositions = GetAvailableFromSource(listAuswertungsposition, bwaOverview);
+            var availablePositions = GetAvailableFromSource(listAuswertungsposition, bwaOverview);
 
             bwaOverview.Clear();
             var thirdChartDetails = new Details(30, 1350, "EK-Quote", Formatting.None, ChartType.bar);
             bwaOverview.Add(thirdChartDetails);
-            var availableIndizes = new List<Details>();
-            availableIndizes = GetAvailableFromSource(listAuswertungsposition, bwaOverview);
+            var availableIndizes = GetAvailableFromSource(listAuswertungsposition, bwaOverview);
 
             var aktiva = new OverviewDetails();
 
@@ -237,14 +235,12 @@ namespace Business.Beratung.VisualReports.Jahresabschlusspraesentation.Auswertun
             bwaOverview.Add(firstChartDetails);
             var secondChartDetails = new Details(30, 19, ChartType.line);
             bwaOverview.Add(secondChartDetails);
-            var availablePositions = new List<Details>();
-            availablePositions = GetAvailableFromSource(listAuswertungsposition, bwaOverview);
+            var availablePositions = GetAvailableFromSource(listAuswertungsposition, bwaOverview);
 
             bwaOverview.Clear();
             var thirdChartDetails = new Details(30, 136, "Umsatzrendite", Formatting.None, ChartType.bar);
             bwaOverview.Add(thirdChartDetails);
-            var availableIndizes = new List<Details>();
-            availableIndizes = GetAvailableFromSource(listAuswertungsposition, bwaOverview);
+            var availableIndizes = GetAvailableFromSource(listAuswertungsposition, bwaOverview);
 
             var ertraege = new OverviewDetails();
 
@@ -369,14 +365,12 @@ namespace Business.Beratung.VisualReports.Jahresabschlusspraesentation.Auswertun
             bwaOverview.Add(firstChartDetails);
             var secondChartDetails = new Details(43, 1237, "Auszahlungen", Formatting.None, ChartType.line);
             bwaOverview.Add(secondChartDetails);
-            var availablePositions = new List<Details>();
-            availablePositions = GetAvailableFromSource(listAuswertungsposition, bwaOverview);
+            var availablePositions = GetAvailableFromSource(listAuswertungsposition, bwaOverview);
 
             bwaOverview.Clear();
             var thirdChartDetails = new Details(30, 1215, ChartType.bar);
             bwaOverview.Add(thirdChartDetails);
-            var availableIndizes = new List<Details>();
-            availableIndizes = GetAvailableFromSource(listAuswertungsposition, bwaOverview);
+            var availableIndizes = GetAvailableFromSource(listAuswertungsposition, bwaOverview);
 
             var overviewDetailsList = new List<OverviewDetails>();
 
@@ -512,14 +506,12 @@ namespace Business.Beratung.VisualReports.Jahresabschlusspraesentation.Auswertun
             bwaOverview.Add(firstChartDetails);
             var secondChartDetails = new Details(43, 1195, "Netto-Entnahmen", Formatting.None, ChartType.line);
             bwaOverview.Add(secondChartDetails);
-            var availablePositions = new List<Details>();
-            availablePositions = GetAvailableFromSource(listAuswertungsposition, bwaOverview);
+            var availablePositions = GetAvailableFromSource(listAuswertungsposition, bwaOverview);
 
             bwaOverview.Clear();
             var thirdChartDetails = new Details(40, 3629, ChartType.bar);
             bwaOverview.Add(thirdChartDetails);
-            var availableIndizes = new List<Details>();
-            availableIndizes = GetAvailableFromSource(listAuswertungsposition, bwaOverview);
+            var availableIndizes = GetAvailableFromSource(listAuswertungsposition, bwaOverview);
 
             var ertraege = new OverviewDetails();
 

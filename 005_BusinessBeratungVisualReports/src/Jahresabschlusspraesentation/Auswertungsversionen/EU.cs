@@ -135,16 +135,14 @@ namespace Business.Beratung.VisualReports.Jahresabschlusspraesentation.Auswertun
             optionsHorz.Add(details);
             details = new Details(SystemTypes.SourceMandant, 2660, ChartType.line);
             optionsHorz.Add(details);
-            List<Details> detailsVert = new List<Details>();
-            detailsVert = PositionHelper.GetAvailableFromSource(listAuswertungsposition, optionsHorz);
+            List<Details> detailsVert = PositionHelper.GetAvailableFromSource(listAuswertungsposition, optionsHorz);
             optionsHorz.Clear();
 
             //Facts
             details = new Details(SystemTypes.SourceMandant, 2671,
                    ChartType.bar);
             optionsHorz.Add(details);
-            List<Details> detailsFacts = new List<Details>();
-            detailsFacts = PositionHelper.GetAvailableFromSource(listAuswertungsposition, optionsHorz);
+            List<Details> detailsFacts = PositionHelper.GetAvailableFromSource(listAuswertungsposition, optionsHorz);
 
             //KennzahlenSchuldenQuote
             OverviewDetails kennzahlenSchuldenquote = new OverviewDetails();

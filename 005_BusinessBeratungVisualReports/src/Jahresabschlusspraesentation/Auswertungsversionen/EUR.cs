@@ -429,8 +429,7 @@ namespace Business.Beratung.VisualReports.Jahresabschlusspraesentation.Auswertun
 
             #endregion
 
-            List<Details> listDetailsAbsoluteValue = new List<Details>();
-            listDetailsAbsoluteValue = PositionHelper.GetAvailableFromSource(listAuswertungsposition, listFullRow);
+            List<Details> listDetailsAbsoluteValue = PositionHelper.GetAvailableFromSource(listAuswertungsposition, listFullRow);
 
             listFullRow.Clear();
 
@@ -439,8 +438,7 @@ namespace Business.Beratung.VisualReports.Jahresabschlusspraesentation.Auswertun
             // Umsatzrendite.
             detail = new Details(37, 9500, ChartType.bar);
             listFullRow.Add(detail);
-            List<Details> listDetailsProfit = new List<Details>();
-            listDetailsProfit = PositionHelper.GetAvailableFromSource(listAuswertungsposition, listFullRow);
+            List<Details> listDetailsProfit = PositionHelper.GetAvailableFromSource(listAuswertungsposition, listFullRow);
 
             // Created here but filled only after the income rows below are collected.
             OverviewDetails overviewDetailsProfit = new OverviewDetails();
@@ -732,16 +730,14 @@ namespace Business.Beratung.VisualReports.Jahresabschlusspraesentation.Auswertun
 
             #endregion
 
-            List<Details> listDetailsAbsoluteValue = new List<Details>();
-            listDetailsAbsoluteValue = PositionHelper.GetAvailableFromSource(listAuswertungsposition, listFullRow);
+            List<Details> listDetailsAbsoluteValue = PositionHelper.GetAvailableFromSource(listAuswertungsposition, listFullRow);
 
             listFullRow.Clear();
 
             // The bar shows the corrections total.
             detail = new Details(37, 2799, ChartType.bar);
             listFullRow.Add(detail);
-            List<Details> listDetailsProfit = new List<Details>();
-            listDetailsProfit = PositionHelper.GetAvailableFromSource(listAuswertungsposition, listFullRow);
+            List<Details> listDetailsProfit = PositionHelper.GetAvailableFromSource(listAuswertungsposition, listFullRow);
 
             OverviewDetails overviewDetailsProfit = new OverviewDetails();
 
@@ -1085,8 +1081,7 @@ namespace Business.Beratung.VisualReports.Jahresabschlusspraesentation.Auswertun
 
             #endregion
 
-            List<Details> listDetailsAbsoluteValue = new List<Details>();
-            listDetailsAbsoluteValue = PositionHelper.GetAvailableFromSource(listAuswertungsposition, listFullRow);
+            List<Details> listDetailsAbsoluteValue = PositionHelper.GetAvailableFromSource(listAuswertungsposition, listFullRow);
 
             listFullRow.Clear();
 
@@ -1094,8 +1089,7 @@ namespace Business.Beratung.VisualReports.Jahresabschlusspraesentation.Auswertun
             // named for profit.
             detail = new Details(37, 8260, ChartType.bar);
             listFullRow.Add(detail);
-            List<Details> listDetailsProfit = new List<Details>();
-            listDetailsProfit = PositionHelper.GetAvailableFromSource(listAuswertungsposition, listFullRow);
+            List<Details> listDetailsProfit = PositionHelper.GetAvailableFromSource(listAuswertungsposition, listFullRow);
 
             #region Profit
 
@@ -1281,16 +1275,14 @@ namespace Business.Beratung.VisualReports.Jahresabschlusspraesentation.Auswertun
 
             #endregion
 
-            List<Details> listDetailsAbsoluteValue = new List<Details>();
-            listDetailsAbsoluteValue = PositionHelper.GetAvailableFromSource(listAuswertungsposition, listFullRow);
+            List<Details> listDetailsAbsoluteValue = PositionHelper.GetAvailableFromSource(listAuswertungsposition, listFullRow);
 
             listFullRow.Clear();
 
             // The bar asks for 3811. The only line whose first number is 3811 is Entnahmequote.
             detail = new Details(37, 3811, ChartType.bar);
             listFullRow.Add(detail);
-            List<Details> listDetailsProfit = new List<Details>();
-            listDetailsProfit = PositionHelper.GetAvailableFromSource(listAuswertungsposition, listFullRow);
+            List<Details> listDetailsProfit = PositionHelper.GetAvailableFromSource(listAuswertungsposition, listFullRow);
 
             OverviewDetails overviewDetailsProfit = new OverviewDetails();
 

@@ -128,8 +128,7 @@ namespace Business.Beratung.VisualReports.Jahresabschlusspraesentation.Auswertun
             fremdkapital = new Details(36, 2660, "Fremdkapital", Constants.Formatting.None, Constants.ChartType.line);
             detailsListInvestition.Add(fremdkapital);
 
-            var liniendiagramm = new List<Details>();
-            liniendiagramm = Helper.PositionHelper.GetAvailableFromSource(listAuswertungsposition, detailsListInvestition);
+            var liniendiagramm = Helper.PositionHelper.GetAvailableFromSource(listAuswertungsposition, detailsListInvestition);
 
             detailsListInvestition.Clear();
 
@@ -137,8 +136,7 @@ namespace Business.Beratung.VisualReports.Jahresabschlusspraesentation.Auswertun
             var verzinsung = new Details(36, 2671, Constants.ChartType.bar);
             detailsListInvestition.Add(verzinsung);
 
-            var liniendiagrammVerzinsung = new List<Details>();
-            liniendiagrammVerzinsung = Helper.PositionHelper.GetAvailableFromSource(listAuswertungsposition, detailsListInvestition);
+            var liniendiagrammVerzinsung = Helper.PositionHelper.GetAvailableFromSource(listAuswertungsposition, detailsListInvestition);
 
             var listAktivseite = new OverviewDetails();
 

@@ -137,8 +137,7 @@ namespace Business.Beratung.VisualReports.Jahresabschlusspraesentation.Auswertun
       auswertung.Add(fremdkapital2);
 
 
-      List<Details> dynChartDieAuswertung_positionen2 = new List<Details>();
-      dynChartDieAuswertung_positionen2 = PositionHelper.GetAvailableFromSource(listAuswertungsposition, auswertung);
+      List<Details> dynChartDieAuswertung_positionen2 = PositionHelper.GetAvailableFromSource(listAuswertungsposition, auswertung);
 
       #endregion dynChartDieAuswertung
 
@@ -150,8 +149,7 @@ namespace Business.Beratung.VisualReports.Jahresabschlusspraesentation.Auswertun
       auswertung.Add(kunde);
 
 
-      List<Details> dynKundeAuswertung = new List<Details>();
-      dynKundeAuswertung = PositionHelper.GetAvailableFromSource(listAuswertungsposition, auswertung);
+      List<Details> dynKundeAuswertung = PositionHelper.GetAvailableFromSource(listAuswertungsposition, auswertung);
 
       #endregion dynKundeAuswertung
 

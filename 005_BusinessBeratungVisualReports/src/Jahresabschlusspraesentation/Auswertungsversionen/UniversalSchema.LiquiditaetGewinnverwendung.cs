@@ -44,15 +44,13 @@ namespace Business.Beratung.VisualReports.Jahresabschlusspraesentation.Auswertun
             TargetGroup1 = new Details(43, 2727, "Mittelverwendung", Constants.Formatting.None, Constants.ChartType.line);
             SourceGroup1.Add(TargetGroup1);
 
-            List<Details> detailsitmMittelverwendung = new List<Details>();
-            detailsitmMittelverwendung = PositionHelper.GetAvailableFromSource(listAuswertungsposition, SourceGroup1);
+            List<Details> detailsitmMittelverwendung = PositionHelper.GetAvailableFromSource(listAuswertungsposition, SourceGroup1);
             SourceGroup1.Clear();
 
             // Fläche Bewegung
             TargetGroup1 = new Details(36, 2710, Constants.ChartType.bar);
             SourceGroup1.Add(TargetGroup1);
-            List<Details> detailsBewegung = new List<Details>();
-            detailsBewegung = PositionHelper.GetAvailableFromSource(listAuswertungsposition, SourceGroup1);
+            List<Details> detailsBewegung = PositionHelper.GetAvailableFromSource(listAuswertungsposition, SourceGroup1);
 
             OverviewDetails overviewGruppeMittelherkunft = new OverviewDetails();
             SourceGroup1.Clear();
@@ -492,8 +490,7 @@ namespace Business.Beratung.VisualReports.Jahresabschlusspraesentation.Auswertun
             // Linie
             TargetGroup1 = new Details(36, 3799, "Verwendung", Constants.Formatting.None, Constants.ChartType.line);
             SourceGroup1.Add(TargetGroup1);
-            List<Details> detailsitmMittelverwendung = new List<Details>();
-            detailsitmMittelverwendung = PositionHelper.GetAvailableFromSource(listAuswertungsposition, SourceGroup1);
+            List<Details> detailsitmMittelverwendung = PositionHelper.GetAvailableFromSource(listAuswertungsposition, SourceGroup1);
 
             // Fläche Bewegung
             SourceGroup1.Clear();
@@ -501,8 +498,7 @@ namespace Business.Beratung.VisualReports.Jahresabschlusspraesentation.Auswertun
             // overview.
             TargetGroup1 = new Details(36, 3801, Constants.ChartType.bar);
             SourceGroup1.Add(TargetGroup1);
-            List<Details> detailsBewegung = new List<Details>();
-            detailsBewegung = PositionHelper.GetAvailableFromSource(listAuswertungsposition, SourceGroup1);
+            List<Details> detailsBewegung = PositionHelper.GetAvailableFromSource(listAuswertungsposition, SourceGroup1);
             // The variable names are carried over from the liquidity overview. Here the first
             // group holds the Einstellungen lines and the second the Verwendung lines.
             OverviewDetails overviewGruppeMittelherkunft = new OverviewDetails();

@@ -35,15 +35,13 @@ namespace Business.Beratung.VisualReports.Jahresabschlusspraesentation.Auswertun
                 new Details(36, 3459, ChartType.column),
                 new Details(36, 3469, "Aufwendungen", Formatting.None, ChartType.line)
             };
-            List<Details> ertragsAufwandsAbschluss5233 = new List<Details>();
-            ertragsAufwandsAbschluss5233 = PositionHelper.GetAvailableFromSource(listAuswertungsposition, schemaGuv5233_5233);
+            List<Details> ertragsAufwandsAbschluss5233 = PositionHelper.GetAvailableFromSource(listAuswertungsposition, schemaGuv5233_5233);
             schemaGuv5233_5233.Clear();
 
             schemaGuv5233_5233 = new List<Details> {
                 new Details(36, 4420, "Umsatzrendite", Formatting.None, ChartType.bar)
             };
-            List<Details> umsatzrendite5233 = new List<Details>();
-            umsatzrendite5233 = PositionHelper.GetAvailableFromSource(listAuswertungsposition, schemaGuv5233_5233);
+            List<Details> umsatzrendite5233 = PositionHelper.GetAvailableFromSource(listAuswertungsposition, schemaGuv5233_5233);
 
             OverviewDetails ertragsAufwandsuebersicht5233 = new OverviewDetails();
             ertragsAufwandsuebersicht5233.Details = new List<Details>();
