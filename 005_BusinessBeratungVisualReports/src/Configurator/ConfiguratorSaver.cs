@@ -496,12 +496,10 @@ namespace Business.Beratung.VisualReports.Configurator
                 // kind survives.
                 if (isAddPosition)
                 {
-                    auswertungNew.Positionen = new List<Auswertungsposition>();
                     auswertungNew.Positionen = positionenNew;
                 }
                 if (isAddPositionHochrechnung)
                 {
-                    auswertungNew.PositionenHochrechnung = new List<AuswertungspositionHochrechnung>();
                     auswertungNew.PositionenHochrechnung = positionenHochrechnungNew;
                 }
                 if (isAddPosition | isAddPositionHochrechnung)

@@ -335,7 +335,6 @@ namespace Business.Beratung.VisualReports.Helper
                         if (o.MonatInt.Equals(lMonatIstVorjahr[j]))
                         {
                             lMonatsbezeichnung.Add(o.MonatKurz);
-                            wertPosition = 0;
                             wertPosition = System.Convert.ToInt32(o.VorJahresuebersicht);
                             lWertePosition1.Add(wertPosition);
                         }
@@ -348,7 +347,6 @@ namespace Business.Beratung.VisualReports.Helper
                     {
                         if (o.MonatInt.Equals(lMonatIstGeschaeftsjahr[k]))
                         {
-                            wertPosition = 0;
                             lMonatsbezeichnung.Add(o.MonatKurz);
 
                             wertPosition = System.Convert.ToInt32(o.AktuellJahresuebersicht);
@@ -367,7 +365,6 @@ namespace Business.Beratung.VisualReports.Helper
                     {
                         if (o.MonatInt.Equals(lMonatIstVorjahr[j]))
                         {
-                            wertPosition = 0;
                             wertPosition = System.Convert.ToInt32(o.VorJahresuebersicht);
                             lWertePosition2.Add(wertPosition);
                         }
@@ -380,7 +377,6 @@ namespace Business.Beratung.VisualReports.Helper
                     {
                         if (o.MonatInt.Equals(lMonatIstGeschaeftsjahr[k]))
                         {
-                            wertPosition = 0;
                             wertPosition = System.Convert.ToInt32(o.AktuellJahresuebersicht);
                             lWertePosition2.Add(wertPosition);
                         }
@@ -442,8 +438,8 @@ namespace Business.Beratung.VisualReports.Helper
             lChartLeftPart.data = lChartRightData;
 
 
-            var maxWert = lSeries.Select(t => t).Max();
-            var minWert = lSeries.Select(t => t).Min();
+            var maxWert = lSeries.Max();
+            var minWert = lSeries.Min();
             lChartRightData.chartoptions = new ChartLeftPart.ChartLeftPartData.ChartLeftOption(maxWert, minWert);
             List<Part> lParts = new List<Part>();
             lParts.Add(lChartLeftPart);
@@ -475,7 +471,6 @@ namespace Business.Beratung.VisualReports.Helper
                 // listDataSource1 holds the current fiscal year of position 0 and then position 1.
                 listDataSource1.Add(betragHaben);
 
-                betragHaben = 0;
                 betragHaben = decimal.ToInt32(lAuswertungsposition[1].Geschaeftsjahr);
                 if (lAuswertungsposition[1].Schema.Equals(40))
                 {
@@ -489,7 +484,6 @@ namespace Business.Beratung.VisualReports.Helper
 
                 List<long> listDataSource2 = new List<long>();
 
-                betragHaben = 0;
                 betragHaben = decimal.ToInt32(lAuswertungsposition[0].GeschaeftsjahrVorjahr);
                 if (lAuswertungsposition[0].Schema.Equals(40))
                 {
@@ -503,7 +497,6 @@ namespace Business.Beratung.VisualReports.Helper
                 // listDataSource1.
                 listDataSource2.Add(betragHaben);
 
-                betragHaben = 0;
                 betragHaben = decimal.ToInt32(lAuswertungsposition[1].GeschaeftsjahrVorjahr);
                 if (lAuswertungsposition[1].Schema.Equals(40))
                 {
