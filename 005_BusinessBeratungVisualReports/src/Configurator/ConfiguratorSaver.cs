@@ -230,7 +230,6 @@ namespace Business.Beratung.VisualReports.Configurator
 
                         if (imandant != null)
                         {
-                            Auswertung auswertung = new Auswertung();
                             return GetAuswertungFromDB(imandant, uui);
                         }
                     }
@@ -584,7 +583,6 @@ namespace Business.Beratung.VisualReports.Configurator
         /// </summary>
         private Auswertung CopyAuswertungMeataData(Auswertung auswertung)
         {
-            Auswertung auswertungNew = new Auswertung();
             Auswertung auswertungCopy = this.CopyAuswertung(auswertung);
             auswertungCopy.Positionen = null;
             auswertungCopy.PositionenHochrechnung = null;

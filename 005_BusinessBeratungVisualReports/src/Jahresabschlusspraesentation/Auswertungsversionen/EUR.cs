@@ -408,7 +408,6 @@ namespace Business.Beratung.VisualReports.Jahresabschlusspraesentation.Auswertun
 
             #endregion
 
-            List<Details> listDetailsChange = new List<Details>();
             // Only Details whose numbers are found in listAuswertungsposition are expected back,
             // which the method name indicates. A number with no matching line would drop out of
             // the row without an error here.
@@ -714,7 +713,6 @@ namespace Business.Beratung.VisualReports.Jahresabschlusspraesentation.Auswertun
 
             #endregion
 
-            List<Details> listDetailsChange = new List<Details>();
             List<Details> listDetailsChangePercentage = PositionHelper.GetAvailableFromSource(listAuswertungsposition, listFullRow);
 
             listFullRow.Clear();
@@ -1066,7 +1064,6 @@ namespace Business.Beratung.VisualReports.Jahresabschlusspraesentation.Auswertun
 
             #endregion
 
-            List<Details> listDetailsChange = new List<Details>();
             List<Details> listDetailsChangePercentage = PositionHelper.GetAvailableFromSource(listAuswertungsposition, listFullRow);
 
             listFullRow.Clear();
@@ -1260,7 +1257,6 @@ namespace Business.Beratung.VisualReports.Jahresabschlusspraesentation.Auswertun
 
             #endregion
 
-            List<Details> listDetailsChange = new List<Details>();
             List<Details> listDetailsChangePercentage = PositionHelper.GetAvailableFromSource(listAuswertungsposition, listFullRow);
 
             listFullRow.Clear();

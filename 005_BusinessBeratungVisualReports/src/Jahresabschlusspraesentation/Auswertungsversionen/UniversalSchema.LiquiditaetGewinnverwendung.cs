@@ -28,7 +28,6 @@ namespace Business.Beratung.VisualReports.Jahresabschlusspraesentation.Auswertun
             SourceGroup1.Add(TargetGroup1);
             TargetGroup1 = new Details(43, 1230, Constants.ChartType.none);
             SourceGroup1.Add(TargetGroup1);
-            List<Details> detailsSourceList = new List<Details>();
             List<Details> detailsGtin = PositionHelper.GetAvailableFromSource(listAuswertungsposition, SourceGroup1);
 
             // SourceGroup1 is reused for every query in this method. It is cleared before each new
@@ -477,7 +476,6 @@ namespace Business.Beratung.VisualReports.Jahresabschlusspraesentation.Auswertun
             SourceGroup1.Add(TargetGroup1);
             TargetGroup1 = new Details(36, 3800, Constants.ChartType.none);
             SourceGroup1.Add(TargetGroup1);
-            List<Details> detailsSourceList = new List<Details>();
             List<Details> detailsGtin = PositionHelper.GetAvailableFromSource(listAuswertungsposition, SourceGroup1);
 
             // SourceGroup1 is reused for every query. It is cleared before each new set so that
