@@ -768,12 +768,11 @@ namespace Business.Beratung.VisualReports.Configurator
             return filteredPos;
         }
         /// <summary>
-        /// Deep copy by an XML serialization round trip, so only serialized members survive. The
-        /// "as" cast yields null if the result is not an Auswertung.
+        /// Deep copy by an XML serialization round trip, so only serialized members survive.
         /// </summary>
         private Auswertung CopyAuswertung(Auswertung auswertung)
         {
-            return ConfiguratorHelper.DeserializeXMLObject<Auswertung>(ConfiguratorHelper.SerializeObjectXML<Auswertung>(auswertung)) as Auswertung;
+            return ConfiguratorHelper.DeserializeXMLObject<Auswertung>(ConfiguratorHelper.SerializeObjectXML<Auswertung>(auswertung));
         }
 
         private System.IO.Stream GenerateStreamFromString(string s)
