@@ -29,17 +29,17 @@ namespace com.telrovo.sidecar.server
         /// </summary>
         protected void OnNext(T item)
         {
-            foreach (var o in Snapshot()) o.OnNext(item);
+            Snapshot().ForAll(o => o.OnNext(item));
         }
 
         protected void OnCompleted()
         {
-            foreach (var o in Snapshot()) o.OnCompleted();
+            Snapshot().ForAll(o => o.OnCompleted());
         }
 
         protected void OnError(Exception ex)
         {
-            foreach (var o in Snapshot()) o.OnError(ex);
+            Snapshot().ForAll(o => o.OnError(ex));
         }
 
         private List<IObserver<T>> Snapshot()
