@@ -1,22 +1,55 @@
 using System;
-using System.Text;
+using System.Linq;
+using System.Text.Json;
+using System.Text.Json.Nodes;
 
 namespace com.telrovo.sidecar.server
 {
     internal static class StringExtensions
     {
         /// <summary>
-        /// Strips all backslashes and unquotes arrays that were embedded as strings, e.g. "a":"[1]"
-        /// becomes "a":[1]. Backslashes that were real content are lost too.
+        /// Unquotes arrays that were embedded as strings, e.g. "a":"[1]" becomes "a":[1], also
+        /// inside such arrays. Other strings keep their content, brackets, quotes and backslashes
+        /// included.
         /// </summary>
         public static String RemoveEncoding(this String source)
         {
-            StringBuilder builder = new StringBuilder(source);
-            builder.Replace("\\", String.Empty);
-            builder.Replace("\"[", "[");
-            builder.Replace("]\"", "]");
+            return Unquote(JsonNode.Parse(source))?.ToJsonString() ?? "null";
+        }
 
-            return builder.ToString();
+        private static JsonNode? Unquote(JsonNode? node)
+        {
+            if (node is JsonObject obj)
+            {
+                foreach (String key in obj.Select(p => p.Key).ToList())
+                {
+                    JsonNode? value = Unquote(obj[key]);
+                    if (value != obj[key])
+                        obj[key] = value;
+                }
+            }
+            else if (node is JsonArray array)
+            {
+                for (Int32 i = 0; i < array.Count; i++)
+                {
+                    JsonNode? value = Unquote(array[i]);
+                    if (value != array[i])
+                        array[i] = value;
+                }
+            }
+            else if (node is JsonValue text && text.TryGetValue(out String? s) && s.StartsWith("[") && s.EndsWith("]"))
+            {
+                try
+                {
+                    return Unquote(JsonNode.Parse(s));
+                }
+                catch (JsonException)
+                {
+                    // Text in brackets that is no array stays a string.
+                }
+            }
+
+            return node;
         }
     }
 }

@@ -236,31 +236,35 @@ namespace Common.App.Kanzlei.CPMWizardServiceAgreements
                     {
                         instance = process.processInstances.FirstOrDefault(p => p.activePeriod);
                     }
-                    // TypeOfWorkId  "f88ac6ec-ba08-11eb-8529-0242ac130003" OnDemand "XML-Datei n to n" periodName ist im Vergleich zu anderen immer leer
-                    if (vorgang.IdBasisvorgang == "f88ac6ec-ba08-11eb-8529-0242ac130003")
+                    // With no instance flagged, the period and the dates keep their defaults.
+                    if (instance != null)
                     {
-                        // The date is formatted as text and parsed again with the current culture.
-                        // If parsing fails, LetzteAktivePeriode stays unset for this type.
-                        if (DateTime.TryParse(instance.validTo.ToString(), out DateTime validTo))
+                        // TypeOfWorkId  "f88ac6ec-ba08-11eb-8529-0242ac130003" OnDemand "XML-Datei n to n" periodName ist im Vergleich zu anderen immer leer
+                        if (vorgang.IdBasisvorgang == "f88ac6ec-ba08-11eb-8529-0242ac130003")
                         {
-                            // The display uses the short date format of the current culture, for
-                            // example 31.12.2024 on a German system.
-                            vorgang.LetzteAktivePeriode = validTo.ToShortDateString();
+                            // The date is formatted as text and parsed again with the current culture.
+                            // If parsing fails, LetzteAktivePeriode stays unset for this type.
+                            if (DateTime.TryParse(instance.validTo.ToString(), out DateTime validTo))
+                            {
+                                // The display uses the short date format of the current culture, for
+                                // example 31.12.2024 on a German system.
+                                vorgang.LetzteAktivePeriode = validTo.ToShortDateString();
+                            }
                         }
-                    }
-                    else
-                    {
-                        vorgang.LetzteAktivePeriode = instance.periodName;
-                    }
-                    // ValidFrom and ValidTo keep their defaults when parsing fails or when there
-                    // are no instances. ValidTo then goes into the stop message as it is.
-                    if (DateTime.TryParse(instance.validFrom.ToString(), out DateTime validFrom))
-                    {
-                        vorgang.ValidFrom = validFrom;
-                    }
-                    if (DateTime.TryParse(instance.validTo.ToString(), out DateTime validTo2))
-                    {
-                        vorgang.ValidTo = validTo2;
+                        else
+                        {
+                            vorgang.LetzteAktivePeriode = instance.periodName;
+                        }
+                        // ValidFrom and ValidTo keep their defaults when parsing fails or when there
+                        // are no instances. ValidTo then goes into the stop message as it is.
+                        if (DateTime.TryParse(instance.validFrom.ToString(), out DateTime validFrom))
+                        {
+                            vorgang.ValidFrom = validFrom;
+                        }
+                        if (DateTime.TryParse(instance.validTo.ToString(), out DateTime validTo2))
+                        {
+                            vorgang.ValidTo = validTo2;
+                        }
                     }
                 }
                 vorgaenge.Add(vorgang);

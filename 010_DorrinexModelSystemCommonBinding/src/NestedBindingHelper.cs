@@ -12,9 +12,9 @@ namespace Dorrinex.ModelSystem.Common.Binding
 		{
 			// cut other outer brackets
 
-			while (bindingString [0] == '(' && bindingString [bindingString.Length - 1] == ')') {
-				// Strips one pair per pass, so "((a))" becomes "a"; an empty string throws here
-				// because index 0 does not exist.
+			while (bindingString [0] == '(' && bindingString [bindingString.Length - 1] == ')' && OuterBracketsMatch (bindingString)) {
+				// Strips one pair per pass, so "((a))" becomes "a", but "(a)@(b)" stays; an empty
+				// string throws here because index 0 does not exist.
 				bindingString = bindingString.Substring (1, bindingString.Length - 2);
 			}
 
@@ -55,6 +55,21 @@ namespace Dorrinex.ModelSystem.Common.Binding
 					break;
 			}
 			return outputNestedBindingReplacements;
+		}
+
+		/// <summary>
+		/// True when the bracket at index 0 closes only at the last character.
+		/// </summary>
+		private static bool OuterBracketsMatch (string bindingString)
+		{
+			int depth = 0;
+			for (int i = 0; i < bindingString.Length - 1; i++) {
+				if (bindingString [i] == '(')
+					depth++;
+				else if (bindingString [i] == ')' && --depth == 0)
+					return false;
+			}
+			return true;
 		}
 
 		/// <summary>

@@ -1,6 +1,7 @@
 // Stand-in for the model system's object search (Dorrinex.ModelSystem.Contracts.Core /
 // Runtime.Core): a "Mandant" search over the clients of the RConnect stand-in, with the fields
-// Nummer and Portalstatus.
+// Nummer and Portalstatus. The provider for a client number that the library does not know has
+// no search.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -77,14 +78,28 @@ namespace Dorrinex.ModelSystem.Runtime.Core
 
 		public T GetSessionlessProviderOrDefault<T>(string key) where T : class
 		{
-			return new MandantSearchProvider() as T;
+			return new MandantSearchProvider(key) as T;
 		}
 
 		private class MandantSearchProvider : IObjectSearchProvider
 		{
+			private readonly string _key;
+
+			public MandantSearchProvider(string key)
+			{
+				_key = key;
+			}
+
 			public IEnumerable<string> Names
 			{
-				get { return new[] { "Mandant" }; }
+				get
+				{
+					uint nr;
+					if (!uint.TryParse(_key, out nr))
+						return new string[0];
+					using (var library = ResourceConnection.ConnectToLibrary(ResourceConnection.ConnectionType.SERVER, "", ""))
+						return library.GetMandant(nr, false) != null ? new[] { "Mandant" } : new string[0];
+				}
 			}
 
 			public ObjectSearch GetObjectSearch(string name)

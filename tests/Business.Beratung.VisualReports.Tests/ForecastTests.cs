@@ -30,6 +30,7 @@ namespace Business.Beratung.VisualReports.Tests
 			var auswertung = new Auswertung {
 				PositionenHochrechnung = new List<AuswertungspositionHochrechnung> {
 					Position (29, Months (800, 1200), Months (880, 0)),
+					Position (40, Months (240, 360), Months (264, 0)),
 					Position (317, Months (100, 100), Months (120, 0)),
 					Position (308, Months (-50, -50), Months (-60, 0)),
 					Position (309, Months (50, 50), Months (0, 0)),
@@ -44,8 +45,12 @@ namespace Business.Beratung.VisualReports.Tests
 			Assert.Equal (12768m, umsatz.GeschaeftsjahrSaison);         // + 6 × 1200 × 12480/12000
 			Assert.Equal (11520m, umsatz.GeschaeftsjahrDurchschnitt);   // + 6 × 12480/12
 			Assert.Equal (4m, umsatz.GeschaeftsjahrAbweichungProzentWieVorjahr);
+			// goods after revenue: projected as the prior year's share of revenue (30 %) by each method
+			var waren = auswertung.PositionenHochrechnung[1];
+			Assert.Equal (30m, waren.Prozentsatz);
+			Assert.Equal (new[] { 3744m, 3830.4m, 3456m }, new[] { waren.GeschaeftsjahrWieVorjahr, waren.GeschaeftsjahrSaison, waren.GeschaeftsjahrDurchschnitt });
 			// interest: income carried on with its last month, expense ended with zero
-			var zinsergebnis = auswertung.PositionenHochrechnung[3];
+			var zinsergebnis = auswertung.PositionenHochrechnung[4];
 			Assert.Equal (new[] { 1080m, 1080m, 1080m }, new[] { zinsergebnis.GeschaeftsjahrWieVorjahr, zinsergebnis.GeschaeftsjahrSaison, zinsergebnis.GeschaeftsjahrDurchschnitt });
 			var chart = zinsergebnis.JahresUebersichtGrafikHochrechnung;
 			Assert.Equal (new[] { "M1", "M1", "M1" }, new[] { chart[0].RestWieVorjahr.MonatKurz, chart[0].Saison.MonatKurz, chart[0].Durchschnitt.MonatKurz });

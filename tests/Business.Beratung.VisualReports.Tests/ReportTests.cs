@@ -102,6 +102,8 @@ namespace Business.Beratung.VisualReports.Tests
 			Assert.True (PortalMGHelper.GetPortalStatus (1));                // "erstellt", portal active
 			Assert.False (PortalMGHelper.GetPortalStatus (3));               // "offen"
 			Assert.False (new PortalMGHelper ().SendToPortal ("{}", "3", true, null, org, "MCR"));
+			PortalMGHelper._MandantSearchProvider = null;                    // as in a new program
+			Assert.False (PortalMGHelper.GetPortalStatus (99));              // unknown client: its provider has no "Mandant" search
 			Assert.False (new PortalMGHelper ().SendToPortal ("{}", "99", true, null, org, "MCR"));
 			Assert.Equal (before, messages ());
 

@@ -1,3 +1,4 @@
+using System.IO;
 using System.Linq;
 using Business.Beratung.VisualReports.Business;
 using Business.Beratung.VisualReports.Configurator;
@@ -74,6 +75,11 @@ namespace Business.Beratung.VisualReports.Tests
 				Assert.Equal (1u, mandant.GetDataContainer (EnumDbDataType.DbBuchungssatzblatt).GetAnzahl ());
 				Assert.Null (helper.IsMetadataNotSaved (mandant, "unbekannt"));
 			}
+
+			// a save that fails is reported: a file stands where the container's folder must be made
+			Directory.CreateDirectory (Path.Combine (Store.Folder, "K1"));
+			File.WriteAllText (Path.Combine (Store.Folder, "K1", "DbBuchungssatzblatt"), "");
+			Assert.ThrowsAny<IOException> (() => helper.SaveMetadata (1, true, true, new Metadata (), false));
 		}
 	}
 }

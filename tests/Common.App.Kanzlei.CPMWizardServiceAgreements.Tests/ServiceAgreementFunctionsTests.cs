@@ -127,6 +127,7 @@ namespace Common.App.Kanzlei.CPMWizardServiceAgreements.Tests
             Assert.True(sent);
             Assert.Equal(new[] { "Servicevorlagen beenden", "Problem" }, _dialogs);
             Assert.Equal(new[] { 3, 2, 0 }, items.Select(i => i.Processes.Count));
+            Assert.Null(items[1].Processes[1].LetzteAktivePeriode); // its one instance is flagged neither last changed nor active
             Assert.Equal(5, Messages().Count);
             Assert.Equal(new[] { true, true, false }, items.Select(i => i.Success));
             Assert.Contains("Status: 500", items[2].ErrorText);

@@ -41,6 +41,13 @@ namespace Dorrinex.ModelSystem.Common.Binding.Tests
 			Assert.Null (bean);
 		}
 
+		[Fact]
+		public void OnlyAPairOfBracketsAroundTheWholeBindingIsCut ()
+		{
+			Assert.Equal ("(b)", ModelUIBindingBean.Create ("(a)$r@1@(b)").BindingOptions);
+			Assert.Equal ("f,(b)", ModelUIBindingBean.Create ("((a$r@1@f,(b)))").BindingOptions);
+		}
+
 		[Theory]
 		[InlineData ("x(a(b)")]
 		[InlineData (")(")]

@@ -72,6 +72,12 @@ namespace com.telrovo.sidecar.server.Tests
 
             var module = Assert.IsType<PAY.EmployeeListModule>(message.Module);
             Assert.Equal(7, module.Data!["id"].GetInt32());
+
+            // a plain string keeps its quotes, backslashes and brackets; an array sent as a string is unquoted
+            message = Assert.IsType<Messages.ChangedViewMessage>(await Send("changedView", "{\"module\":{\"key\":\"home\",\"title\":\"Liste \\\"A\\\" C:\\\\2024 [neu]\"}}"));
+            Assert.Equal("Liste \"A\" C:\\2024 [neu]", Assert.IsType<Model.Modules.HomeModule>(message.Module).Data!["title"].GetString());
+            var convention = Assert.IsType<Messages.ConventionMessage>(await Send("convention", "{\"modules\":\"[{\\\"key\\\":\\\"home\\\"}]\"}"));
+            Assert.IsType<Model.Modules.HomeModule>(Assert.Single(convention.Modules!));
         }
 
         [Fact]

@@ -167,9 +167,8 @@ namespace Business.Beratung.VisualReports.Helper
                 }
                 catch (Exception ex)
                 {
-                    // Errors are swallowed; the caller gets the input back with
-                    // configureConfiguration already set and cannot tell whether it was saved.
-                    return metadataIn;
+                    // A failed save reaches the caller, so it is not taken for a saved one.
+                    throw;
                 }
             }
 
@@ -216,8 +215,7 @@ namespace Business.Beratung.VisualReports.Helper
                 }
                 catch (Exception ex)
                 {
-                    // Rethrown unchanged, but the inner SaveMetadata already swallows its own
-                    // errors.
+                    // Rethrown unchanged, the inner SaveMetadata's errors included.
                     throw;
                 }
                 finally

@@ -56,8 +56,10 @@ namespace Business.Beratung.VisualReports.Helper
                 _MandantSearchProviderVorhanden = _MandantSearchProvider != null;
             }
 
-            // If there is no "Mandant" search, the static field keeps its earlier value; on the
-            // first call that value is null and this line throws.
+            // Without a "Mandant" search for this client nothing is sent.
+            if (!_MandantSearchProviderVorhanden)
+                return ret;
+
             _MandantSearchProvider.ClearSearchFields();
             _MandantSearchProvider.SetSearchField("Nummer", mandantnummer);
             // Continues only if exactly one client matches the number; otherwise nothing is sent
@@ -212,8 +214,7 @@ namespace Business.Beratung.VisualReports.Helper
             // Rückgabewert
             bool ret = false;
 
-            // Uses the same static search fields as SendToPortal, with the same null risk when
-            // there is no "Mandant" search.
+            // Uses the same static search fields as SendToPortal.
             var searchProvider = ModelSystemServiceLocator.Instance.GetSessionlessProviderOrDefault<IObjectSearchProvider>(mandantenNummer.ToString());
             if (!searchProvider.Names.Contains("Mandant", StringComparer.InvariantCultureIgnoreCase))
             {
@@ -224,6 +225,9 @@ namespace Business.Beratung.VisualReports.Helper
                 _MandantSearchProvider = searchProvider.GetObjectSearch("Mandant");
                 _MandantSearchProviderVorhanden = _MandantSearchProvider != null;
             }
+
+            if (!_MandantSearchProviderVorhanden)
+                return ret;
 
             _MandantSearchProvider.ClearSearchFields();
             _MandantSearchProvider.SetSearchField("Nummer", mandantenNummer.ToString());

@@ -529,8 +529,8 @@ namespace Business.Beratung.VisualReports.Monatsreporting.Hochrechnung
 
         /// <summary>
         /// Gaps (a prior-year figure with no current value) come from the same month of
-        /// listeWertePaarAusgang divided by 100 * prozentualeAnteil. For example, 500 with a share
-        /// of 0.05 gives 500 / 5 = 100. listeWertePaarAusgang needs at least as many entries as
+        /// listeWertePaarAusgang as a share of prozentualeAnteil percent. For example, 500 with a
+        /// share of 30 gives 150. listeWertePaarAusgang needs at least as many entries as
         /// listeWertePaar.
         /// </summary>
         public static List<KeyValuePair<decimal, decimal>> ProzentualeAnteil(List<KeyValuePair<decimal, decimal>> listeWertePaar, decimal prozentualeAnteil, List<KeyValuePair<decimal, decimal>> listeWertePaarAusgang)
@@ -548,7 +548,7 @@ namespace Business.Beratung.VisualReports.Monatsreporting.Hochrechnung
                     {
                         if ((listeWertePaar[i].Value == 0))
                         {
-                            decimal durchschnittWert = CalculationHelper.Dividieren2(listeWertePaarAusgang[i].Value, 100 * prozentualeAnteil);
+                            decimal durchschnittWert = CalculationHelper.Dividieren2(listeWertePaarAusgang[i].Value * prozentualeAnteil, 100);
                             KeyValuePair<decimal, decimal> kvp = new KeyValuePair<decimal, decimal>(listeWertePaar[i].Key, durchschnittWert);
                             newListOfKeyValue.Add(kvp);
                             gesamt += durchschnittWert;

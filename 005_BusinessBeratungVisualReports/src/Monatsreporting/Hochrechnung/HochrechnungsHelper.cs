@@ -270,7 +270,6 @@ namespace Business.Beratung.VisualReports.Monatsreporting.Hochrechnung
                                     listOfValueAbzBestListungsziele = tmp4;
                                     auswertung.PositionenHochrechnung[i].QuoteJahrDurchschnitt = 100;
                                     geschaeftsjahrDurchschnittQuote = tmp4[0].Value.Dividieren2(100);
-                                    break;
                                 }
 
                                 //Waren
