@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Text.Json;
 using System.Text.Json.Nodes;
@@ -21,11 +22,11 @@ namespace com.telrovo.sidecar.server
         {
             if (node is JsonObject obj)
             {
-                foreach (String key in obj.Select(p => p.Key).ToList())
+                foreach (KeyValuePair<String, JsonNode?> property in obj.ToList())
                 {
-                    JsonNode? value = Unquote(obj[key]);
-                    if (value != obj[key])
-                        obj[key] = value;
+                    JsonNode? value = Unquote(property.Value);
+                    if (value != property.Value)
+                        obj[property.Key] = value;
                 }
             }
             else if (node is JsonArray array)
